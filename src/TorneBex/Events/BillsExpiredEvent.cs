@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace TorneBex.Events
+{
+    /// <summary>
+    /// Payees and Payers are separate lists of different types. Nothing here links an entry in one
+    /// to an entry in the other.
+    /// </summary>
+    [MessageContractAttribute(IsWrapped = false)]
+    public class BillsExpiredEvent
+    {
+        [MessageBodyMember]
+        public string SysEvId { get; set; }
+        [MessageBodyMember]
+        public string SysEvTag { get; set; }
+        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
+        [MessageBodyMember]
+        public DateTime SysEvDate { get; set; }
+
+        [MessageBodyMember]
+        public SessionBase SessionBase { get; set; }
+        [MessageBodyMember]
+        public RequestBase RequestBase { get; set; }
+        [MessageBodyMember]
+        public List<BillCore.BillExpiredEventPayeesNotificationPartyInfo> Payees { get; set; }
+        [MessageBodyMember]
+        public List<BillCore.BillExpiredEventPayersNotificationPartyInfo> Payers { get; set; }
+    }
+}

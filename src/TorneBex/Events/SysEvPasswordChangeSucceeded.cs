@@ -1,0 +1,54 @@
+using System;
+using System.ServiceModel;
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace TorneBex.Events
+{
+    /// <summary>
+    /// Unwrapped: each body member is placed directly in the message body, in alphabetical order
+    /// because none sets Order.
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+    public class SysEvPasswordChangeSucceeded 
+    {
+        [MessageBodyMember]
+        public string SessionToken { get; set; }
+
+        [MessageBodyMember]
+        public string ApplicationTag { get; set; }
+
+        [MessageBodyMember]
+        public string ActivityTag { get; set; }
+
+        [MessageBodyMember]
+        public int UserId { get; set; }
+
+        [MessageBodyMember]
+        public int OrgId { get; set; }
+
+        [MessageBodyMember]
+        public SessionBase SessionBase { get; set; }
+
+        [MessageBodyMember]
+        public string SysEvId { get; set; }
+
+        [MessageBodyMember]
+        public string SysEvTag { get; set; }
+
+        /// <summary>
+        /// MongoDB stores this in UTC to the millisecond and returns it as local time.
+        /// </summary>
+        [MessageBodyMember]
+        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
+        public DateTime SysEvDate { get; set; }
+
+        [MessageBodyMember]
+        public string AuthMethodTag { get; set; }
+
+        [MessageBodyMember]
+        public string AuthMethodName { get; set; }
+
+        [MessageBodyMember]
+        public RequestBase RequestBase { get; set; }
+    }
+}

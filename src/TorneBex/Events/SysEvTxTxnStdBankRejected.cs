@@ -1,0 +1,64 @@
+#region
+
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using MongoDB.Bson.Serialization.Attributes;
+
+#endregion
+
+namespace TorneBex.Events
+{
+    /// <summary>
+    /// Unwrapped: each property becomes a body element named after it, so renames break existing
+    /// peers.
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+    public class SysEvTxTxnStdBankRejected
+    {
+        [MessageBodyMember] public string SessionToken { get; set; }
+
+        [MessageBodyMember] public SessionBase SessionBase { get; set; }
+
+        [MessageBodyMember] public string ApplicationTag { get; set; }
+
+        [MessageBodyMember] public string OrgExternalReference { get; set; }
+
+        [MessageBodyMember] public string ActivityTag { get; set; }
+
+        [MessageBodyMember] public int UserId { get; set; }
+
+        [MessageBodyMember] public int OrgId { get; set; }
+
+        // System Event Information
+        [MessageBodyMember] public string SysEvId { get; set; }
+        [MessageBodyMember] public string SysEvTag { get; set; }
+
+        /// <summary>
+        /// MongoDB stores this as UTC and converts it to local time on read.
+        /// </summary>
+        [MessageBodyMember]
+        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
+        public DateTime SysEvDate { get; set; }
+
+        [MessageBodyMember] public StdBankTxnBase StdBankTxnBase { get; set; }
+        [MessageBodyMember] public TxnAction TxnAction { get; set; }
+
+        /// <summary>
+        /// Only the approvers so far. A rejection carries no NextApprovers.
+        /// </summary>
+        [MessageBodyMember]
+        public List<TxnApprovers> TxnApprovers { get; set; }
+
+        /// <summary>
+        /// Separate nullable member per payment kind. Nothing here requires one to be present.
+        /// </summary>
+        [MessageBodyMember] public TxnIntraBankCash TxnIntraBankCash { get; set; }
+        [MessageBodyMember] public TxnIntraBankAccount TxnIntraBankAccount { get; set; }
+        [MessageBodyMember] public TxnAccountToAccount TxnAccountToAccount { get; set; }
+        [MessageBodyMember] public TxnCardPayment TxnCardPayment { get; set; }
+        [MessageBodyMember] public TxnInterBankDomestic TxnInterBankDomestic { get; set; }
+        [MessageBodyMember] public TxnInterBankInternational TxnInterBankInternational { get; set; }
+        [MessageBodyMember] public RequestBase RequestBase { get; set; }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Net.Http;
+
+namespace TorneBex
+{
+    public sealed class Proxies
+    {
+        static volatile Proxies instance;
+        static object syncRoot = new Object();
+
+        /// <summary>
+        /// Stays null until Instance is first read, because only the constructor assigns it.
+        /// </summary>
+        public static global::Proxies.DorroRio.DorroRio DorroRio
+        {
+            get; set;
+        }
+
+        public static global::Proxies.TxDataMart.TxDataMart TxDataMart
+        {
+            get; set;
+        }
+
+        public static global::Proxies.TxAudit.TxAudit TxAudit
+        {
+            get; set;
+        }
+
+        Proxies()
+        {
+            DorroRio = new global::Proxies.DorroRio.DorroRio(TorneBex.CoreConfigSettings.DorroRioUrl, new System.Net.Http.HttpClient());
+            TxDataMart = new global::Proxies.TxDataMart.TxDataMart(TorneBex.CoreConfigSettings.TxDataMartUrl, new System.Net.Http.HttpClient());
+            TxAudit = new global::Proxies.TxAudit.TxAudit(TorneBex.CoreConfigSettings.TxAuditUrl, new System.Net.Http.HttpClient());
+        }
+
+        public static Proxies Instance
+        {
+            get
+            {
+                // Checked again inside the lock so two threads that both saw null build the
+                // clients once; volatile lets other threads see the finished instance.
+                if (instance == null)
+                {
+                    lock (syncRoot)
+                    {
+                        if (instance == null)
+                            instance = new Proxies();
+                    }
+                }
+                return instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace TxAgnostic.Contracts
+{
+    /// <summary>
+    /// Wire name is Status, not StatusesSettings.
+    /// </summary>
+    [DataContract(Name = "Status", Namespace = "http://privifen.com/TxAgnostic")]
+    public class StatusesSettingsDto
+    {
+        [DataMember]
+        public string Name { get; set; }
+        [DataMember]
+        public string Value { get; set; }
+        [DataMember]
+        public string ShortName { get; set; }
+        [DataMember]
+        public string LongName { get; set; }
+        [DataMember]
+        public string Description { get; set; }
+        /// <summary>
+        /// Wire name is NextStats; this recursive list nests settings of the same type.
+        /// </summary>
+        [DataMember(Name = "NextStats")]
+        public List<StatusesSettingsDto> ActivityObjectStatuses1 { get; set; }
+    }
+}

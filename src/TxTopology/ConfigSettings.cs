@@ -1,0 +1,48 @@
+using System;
+using Microsoft.Extensions.Configuration;
+
+namespace TxTopology
+{
+    /// <summary>
+    /// Static fields filled once from configuration and read process-wide; keys absent from
+    /// configuration keep their previous or default value only where the Value itself is checked.
+    /// </summary>
+    public static class ConfigSettings
+    {
+        public static bool IsRedis;
+        public static decimal CompressLimit;
+        public static string AuthenticationUrl;
+        public static string EntitlementUrl;
+        public static string PublicCalls;
+
+        public static void SetConfigs(IConfiguration configuration)
+        {
+            // GetSection returns an empty section for a missing key, so this field is set to null
+            // when EntitlementUrl is absent.
+            if (configuration.GetSection("EntitlementUrl") != null)
+            {
+                EntitlementUrl = configuration.GetSection("EntitlementUrl").Value;
+            }
+            if (configuration.GetSection("CompressLimit").Value != null)
+            {
+                // decimal.Parse follows the current culture and throws on text such as "1,5" where
+                // that culture's separator differs.
+                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value);
+            }
+            if (configuration.GetSection("AuthenticationUrl") != null)
+            {
+                AuthenticationUrl = configuration.GetSection("AuthenticationUrl").Value;
+            }
+            if (configuration.GetSection("PublicCalls") != null)
+            {
+                PublicCalls = configuration.GetSection("PublicCalls").Value;
+            }
+            if (configuration.GetSection("IsRedis").Value != null)
+            {
+                // Accepts only "true" or "false", in any case; anything else throws and stops
+                // loading the later keys.
+                IsRedis = Boolean.Parse(configuration.GetSection("IsRedis").Value);
+            }
+        }
+    }
+}
