@@ -5,10 +5,9 @@ using System.Linq;
 using TxAgnostic.Service.Common;
 using TxAgnostic.Service.Entities;
 using TorneBex.Common.Classes;
-using TorneBex.Common.Models;
+using TxAgnostic.Entities.Common;
 using Topology.Models.Entities;
 using Topology.Models.Responses;
-using TorneBex.Services;
 
 namespace TorneBex
 {
@@ -43,7 +42,7 @@ namespace TorneBex
                 Payload = payload,
                 UserRoles = userRoles
             };
-            var validateUserPermissionC = RESTClient.Post(args, serviceUrl + methodLocation);
+            var validateUserPermissionC = Services.RESTClient.Post(args, serviceUrl + methodLocation);
             if (validateUserPermissionC != null)
             {
                 var validateUserPermissionObj = (JObject)JsonConvert.DeserializeObject(validateUserPermissionC);
@@ -118,7 +117,7 @@ namespace TorneBex
                 ServiceMethodTag = methodLocation,
                 cp.SessionToken,
             };
-            var session = RESTClient.Post(args, serviceUrl + methodLocation);
+            var session = Services.RESTClient.Post(args, serviceUrl + methodLocation);
             if (!string.IsNullOrEmpty(session))
             {
                 // A body that parses to JSON null gives a null JObject, and the result is then
@@ -160,7 +159,7 @@ namespace TorneBex
                 Payload = payload,
                 cp.SessionToken,
             };
-            var validateTicketC = RESTClient.Post(args, serviceUrl + methodLocation);
+            var validateTicketC = Services.RESTClient.Post(args, serviceUrl + methodLocation);
             if (validateTicketC != null)
             {
                 var validateTicketObj = (JObject?)JsonConvert.DeserializeObject(validateTicketC);

@@ -5,21 +5,22 @@ using System.Text;
 using Microsoft.Extensions.Configuration;
 
 using StackExchange.Redis;
+using TorneBex.Cache;
 
 namespace TorneBex
 {
     /// <summary>
     /// Process-wide cache singleton over Redis that stores values as JSON strings.
     /// </summary>
-    public sealed class Cache
+    public sealed class CacheWrapper
     {
-        private static volatile Cache instance;
+        private static volatile CacheWrapper instance;
         private static object syncRoot = new Object();
         private readonly bool isRedis = CoreConfigSettings.IsRedis;
         private readonly IDatabase _redisCache;
         private readonly decimal compressLimit;
 
-        private Cache()
+        private CacheWrapper()
         {
             // The Redis handle and the compress limit are set only when IsRedis is true. Otherwise
             // Exists throws, because _redisCache is null.
@@ -30,7 +31,7 @@ namespace TorneBex
             }
         }
 
-        public static Cache Instance
+        public static CacheWrapper Instance
         {
             get
             {
@@ -39,7 +40,7 @@ namespace TorneBex
                     lock (syncRoot)
                     {
                         if (instance == null)
-                            instance = new Cache();
+                            instance = new CacheWrapper();
                     }
                 }
 

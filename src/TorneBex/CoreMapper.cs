@@ -6,7 +6,6 @@ using TxAgnostic.DAL;
 using TxAgnostic.Contracts;
 using TxAgnostic.Contracts.DTO.AppCanvas;
 using TxAgnostic.Service.Entities;
-using TxAgnostic.Contracts.DTO.Letters;
 using DAL = TxAgnostic.DAL;
 
 namespace TorneBex
@@ -72,7 +71,10 @@ namespace TorneBex
             configure.CreateMap<ObjectsDto, DAL.Objects>();
             configure.CreateMap<StatusDetailsDto, DAL.StatusDetails>();
 
-            configure.CreateMap<ValidStatusesDto, StatusObj>();
+            // Name is the status tag.
+            configure.CreateMap<ValidStatusesDto, StatusObj>()
+                .ForMember(des => des.Id, opts => opts.MapFrom(src => src.StatusId))
+                .ForMember(des => des.Tag, opts => opts.MapFrom(src => src.Name));
             configure.CreateMap<StatusObj, ValidStatusesDto>();
              
             // Name and Value come from the nested Statuses, and the text fields come from the
@@ -170,6 +172,28 @@ namespace TorneBex
 
             configure.CreateMap<DAL.TxDataTypes, TxDataTypesDto>();
             configure.CreateMap<TxDataTypesDto, DAL.TxDataTypes>();
+
+            //Limits
+            configure.CreateMap<TxLimits.Contracts.LimitResult, TorneBex.Events.LimitResult>();
+            configure.CreateMap<TxLimits.Service.Entities.SPResults.NodeLimit, TxLimits.Service.Entities.NodeLimit>();
+            configure.CreateMap<TxLimits.Service.Entities.SPResults.MetricPeriodicity, TxLimits.Service.Entities.LimitPeriodicity>()
+                .ForMember(des => des.LimitDefinitionId, opts => opts.MapFrom(src => src.MetricDefinitionId))
+                .ForMember(des => des.LimitDefinitionTag, opts => opts.MapFrom(src => src.MetricDefinitionTag))
+                .ForMember(des => des.LimitDefinitionName, opts => opts.MapFrom(src => src.MetricDefinitionName))
+                .ForMember(des => des.LimitShortDescription, opts => opts.MapFrom(src => src.MetricShortDescription))
+                .ForMember(des => des.LimitShortPrefix, opts => opts.MapFrom(src => src.MetricShortPrefix))
+                .ForMember(des => des.LimitLongPrefix, opts => opts.MapFrom(src => src.MetricLongPrefix))
+                .ForMember(des => des.LimitShortSuffix, opts => opts.MapFrom(src => src.MetricShortSuffix))
+                .ForMember(des => des.LimitLongSuffix, opts => opts.MapFrom(src => src.MetricLongSuffix))
+                .ForMember(des => des.LimitPeriodicityId, opts => opts.MapFrom(src => src.MetricPeriodicityId));
+            configure.CreateMap<TxLimits.DAL.NodeLimitStats, TxLimits.Contracts.GetDataNodesStatisticsResDto>()
+                .ForMember(des => des.MinAccruedValue, opts => opts.MapFrom(src => src.MinAccrualValue))
+                .ForMember(des => des.MaxAccruedValue, opts => opts.MapFrom(src => src.MaxAccrualValue))
+                .ForMember(des => des.AvgAccruedValue, opts => opts.MapFrom(src => src.AvgAccrualValue));
+            configure.CreateMap<TxLimits.DAL.NodeLimitArchiveStats, TxLimits.Contracts.GetDataNodesStatisticsResDto>()
+                .ForMember(des => des.MinAccruedValue, opts => opts.MapFrom(src => src.MinAccrualValue))
+                .ForMember(des => des.MaxAccruedValue, opts => opts.MapFrom(src => src.MaxAccrualValue))
+                .ForMember(des => des.AvgAccruedValue, opts => opts.MapFrom(src => src.AvgAccrualValue));
 
             // The configuration is built once. The Mapper built from it is then only read, so
             // concurrent Map calls can share it.

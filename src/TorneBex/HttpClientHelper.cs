@@ -39,7 +39,7 @@ namespace TorneBex
                 var requestContent = JsonConvert.SerializeObject(body);
                 logMsg = logMsg + Environment.NewLine + logToken + "Request: " + requestContent;
 
-                response = RESTCall(requestContent, url, "application / json");
+                response = RESTCall(requestContent, url, "application/json");
 
                 logMsg = logMsg + Environment.NewLine + logToken + "Response: " + response;
 
@@ -49,7 +49,7 @@ namespace TorneBex
                 {
                     logMsg = logMsg + Environment.NewLine + logToken + "Error: Response is invalid JSON";
 
-                    ILog log = LogManager.GetLogger(typeof(HttpClientHelper));
+                    log4net.ILog log = LogManager.GetLogger(typeof(HttpClientHelper));
                     log.Warn(logMsg);
                 }
             }
@@ -57,14 +57,14 @@ namespace TorneBex
             {
                 logMsg = logMsg + Environment.NewLine + logToken + "HttpRequestException: " + hre.ToString();
 
-                ILog log = LogManager.GetLogger(typeof(HttpClientHelper));
+                log4net.ILog log = LogManager.GetLogger(typeof(HttpClientHelper));
                 log.Error(logMsg);
             }
             catch (Exception ex)
             {
                 logMsg = logMsg + Environment.NewLine + logToken + "Exception: " + ex.ToString();
 
-                ILog log = LogManager.GetLogger(typeof(HttpClientHelper));
+                log4net.ILog log = LogManager.GetLogger(typeof(HttpClientHelper));
                 log.Error(logMsg);
             }
 

@@ -29,8 +29,7 @@ namespace TorneBex
             if (channel == null)
             {
                 int? port = null;
-                // host:port form. A non-numeric port parses as 0, and HostName keeps the port
-                // text.
+                // host:port form. A non-numeric port parses as 0.
                 if (host.Contains(":"))
                 {
                     int.TryParse(host.Split(':').LastOrDefault(), out int _port);
@@ -40,7 +39,7 @@ namespace TorneBex
                 if (port == null)
                     factory = new ConnectionFactory() { HostName = host };
                 else
-                    factory = new ConnectionFactory() { HostName = host, Port = (int)port };
+                    factory = new ConnectionFactory() { HostName = host.Split(':')[0], Port = (int)port };
 
                 connection = factory.CreateConnection();
                 channel = connection.CreateModel();

@@ -11,17 +11,17 @@ namespace TorneBex
         /// <summary>
         /// Stays null until Instance is first read, because only the constructor assigns it.
         /// </summary>
-        public static global::Proxies.DorroRio.DorroRio DorroRio
+        public global::Proxies.DorroRio.DorroRio DorroRio
         {
             get; set;
         }
 
-        public static global::Proxies.TxDataMart.TxDataMart TxDataMart
+        public global::Proxies.TxDataMart.TxDataMart TxDataMart
         {
             get; set;
         }
 
-        public static global::Proxies.TxAudit.TxAudit TxAudit
+        public global::Proxies.TxAudit.TxAudit TxAudit
         {
             get; set;
         }

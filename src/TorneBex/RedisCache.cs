@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using StackExchange.Redis;
+using TorneBex.Cache;
 
 namespace TorneBex
 {

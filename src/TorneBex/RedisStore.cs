@@ -3,7 +3,7 @@ using System.Linq;
 
 using StackExchange.Redis;
 
-namespace TorneBex
+namespace TorneBex.Cache
 {
     public class RedisStore
     {         

@@ -8,12 +8,11 @@ namespace TorneBex
     /// </summary>
     public static class Services
     {
-        public static Cache Cache => Cache.Instance;
+        public static CacheWrapper Cache => CacheWrapper.Instance;
         public static Proxies Proxies => Proxies.Instance;
         public static Log Log => Log.Instance;
         public static MessageQueue MessageQueue => MessageQueue.Instance;
-        public static Utils Utils => Utils.Instance;
-        public static BRE BRE => BRE.Instance;
+        public static TxLibrary.SystemUtils Utils => TxLibrary.SystemUtils.Instance;
         public static RESTClient RESTClient => RESTClient.Instance;
         public static SOAPClient SOAPClient => SOAPClient.Instance;
         public static TxAgnostic.Service.Sfm SFM => TorneBex.Agnostic.Instance.Sfm;

@@ -21,10 +21,15 @@ namespace TorneBex
         private static volatile TxAutoMapper instance;
         private static object syncRoot = new object();
         /// <summary>
-        /// These maps are only recorded here. They take effect when Initialize passes them to the
-        /// static Mapper.
+        /// These maps are only recorded here. They take effect when Initialize builds Mapper from
+        /// them.
         /// </summary>
         private MapperConfigurationExpression mapper;
+
+        /// <summary>
+        /// The mapper built by Initialize; null until then.
+        /// </summary>
+        public IMapper Mapper { get; private set; }
 
         /// <summary>
         /// TCApp Mapper constructor
@@ -247,9 +252,9 @@ namespace TorneBex
         {
             try
             {
-                // The static Mapper can only be set up once per process. A second call throws, and
-                // that error is caught and logged below.
-                Mapper.Initialize(this.mapper);
+                // Each call builds a new configuration from the recorded maps; an invalid map
+                // throws here, and that error is caught and logged below.
+                Mapper = new AutoMapper.Mapper(new MapperConfiguration(this.mapper));
             }
             catch (Exception ex)
             {

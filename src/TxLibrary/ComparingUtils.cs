@@ -78,6 +78,7 @@ namespace TxLibrary
                                     {
                                         // The partly written result file is deleted before
                                         // throwing, so a bad column name leaves no output behind.
+                                        sw.Close();
                                         File.Delete(resultPath);
                                         throw new InvalidDataException($"Column name '{srcHeader.ColumnName}' not found in source file");
                                     }
@@ -94,6 +95,7 @@ namespace TxLibrary
                                         dstHeader.RecordPosition = index;
                                     else
                                     {
+                                        sw.Close();
                                         File.Delete(resultPath);
                                         throw new InvalidDataException($"Column name '{dstHeader.ColumnName}' not found in destination file");
                                     }

@@ -6,7 +6,7 @@ namespace Proxies.TxDataMart
     /// Common set of information in an enquiry request object
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.22.0 (Newtonsoft.Json v11.0.0.0)")]
-    public class EnquiryInputDto
+    public class EnquiryInput
     {
         /// <summary>
         /// The property to filter by.

@@ -6,7 +6,7 @@ namespace Proxies.TxDataMart
     /// The standard result package
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.22.0 (Newtonsoft.Json v11.0.0.0)")]
-    public class Sfm
+    public class SFM
     {
         /// <summary>
         /// The common human readable response

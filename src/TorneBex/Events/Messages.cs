@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using RestCoreLibrary.Code;
-using RestCoreLibrary.TxCoreServices.Code;
 
 namespace TorneBex.Events
 {

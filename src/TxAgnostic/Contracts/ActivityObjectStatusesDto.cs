@@ -30,8 +30,10 @@ namespace TxAgnostic.Contracts
         [DataMember(Name = "NextStatuses")]
         public List<ActivityObjectStatusesDto> ActivityObjectStatuses1 { get; set; }
         /// <summary>
-        /// No DataMember, so this list and RowVersion are never serialized.
+        /// No DataMember, so this list and RowVersion are never serialized (XmlIgnore says the same
+        /// to the XmlSerializer, which would otherwise loop back to the status this one follows).
         /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
         public List<ActivityObjectStatusesDto> ActivityObjectStatuses2 { get; set; }
     }
 }

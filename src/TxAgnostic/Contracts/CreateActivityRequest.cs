@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using TxAgnostic.Entities.Status;
-using TxCore.Models;
-using TxCore.ViewModels;
 
 namespace TxAgnostic.Contracts
 {

@@ -1,9 +1,4 @@
-using TxAgnostic.Entities.Lists.CreateListItem;
-using TxAgnostic.Entities.Lists.DeleteListItem;
-using TxAgnostic.Entities.Lists.GetListByTags;
-using TxAgnostic.Entities.Lists.GetListItemById;
 using TxAgnostic.Entities.Lists.ManageList;
-using TxAgnostic.Entities.Lists.UpdateListItem;
 using TxAgnostic.Entities.Common;
 using System.ServiceModel;
 using TxAgnostic.Entities.Lists.GetLists;

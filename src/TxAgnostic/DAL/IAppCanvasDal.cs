@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using TxAgnostic.Contracts;
-using TxAgnostic.Entities.AppCanvas;
 
 namespace TxAgnostic.DAL
 {

@@ -4,6 +4,8 @@ namespace TxAgnostic.DAL
 {
     internal interface IListsDal
     {
+        List<string> GetDbNames();
+
         //Lists
         int? CreateList(Lists list);
         /// <summary>

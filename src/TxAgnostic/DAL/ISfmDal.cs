@@ -1,7 +1,5 @@
-using DAL.DataModels.SFM;
 using System.Linq.Expressions;
 using TxAgnostic.Contracts;
-using TxAgnostic.Entities.SFMs;
 
 namespace TxAgnostic.DAL
 {

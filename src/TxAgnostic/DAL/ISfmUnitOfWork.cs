@@ -1,4 +1,3 @@
-using DAL.DataModels.SFM;
 using TorneBex.Interfaces;
 
 namespace TxAgnostic.DAL

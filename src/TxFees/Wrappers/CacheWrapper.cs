@@ -78,3 +78,13 @@ namespace TxFees.Wrappers
         }
     }
 }
+
+namespace TxLimits.Wrappers
+{
+    /// <summary>
+    /// The same cache wrapper, under the name the limits service uses.
+    /// </summary>
+    public class CacheWrapper : TxFees.Wrappers.CacheWrapper
+    {
+    }
+}

@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
-using TxLimits.Models.Database;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.Data.SqlClient;
@@ -25,7 +24,7 @@ namespace TxLimits.DAL
         {
             // ExecuteSqlRaw runs on the context's connection and joins any transaction already
             // begun through Database, so a purge inside that transaction rolls back with it.
-            return Database.ExecuteSqlRaw("PurgeLimitTickets", retCode, retError);
+            return Exec("PurgeLimitTickets", retCode, retError);
         }
         /// <summary>
         /// Six string inputs are wrapped here. sysEventName is caller-built in this method, while
@@ -37,31 +36,31 @@ namespace TxLimits.DAL
         {
             var languageCodeParameter = languageCode != null ?
                 new SqlParameter("LanguageCode", languageCode) :
-                new SqlParameter("LanguageCode", typeof(string));
+                new SqlParameter("LanguageCode", DBNull.Value);
 
             var activityParameter = activity != null ?
                 new SqlParameter("Activity", activity) :
-                new SqlParameter("Activity", typeof(string));
+                new SqlParameter("Activity", DBNull.Value);
 
             var activityContextParameter = activityContext != null ?
                 new SqlParameter("ActivityContext", activityContext) :
-                new SqlParameter("ActivityContext", typeof(string));
+                new SqlParameter("ActivityContext", DBNull.Value);
 
             var actionParameter = action != null ?
                 new SqlParameter("Action", action) :
-                new SqlParameter("Action", typeof(string));
+                new SqlParameter("Action", DBNull.Value);
 
             var limitTicketParameter = limitTicket != null ?
                 new SqlParameter("LimitTicket", limitTicket) :
-                new SqlParameter("LimitTicket", typeof(string));
+                new SqlParameter("LimitTicket", DBNull.Value);
 
             var dimensionsStringParameter = dimensionsString != null ?
                 new SqlParameter("DimensionsString", dimensionsString) :
-                new SqlParameter("DimensionsString", typeof(string));
+                new SqlParameter("DimensionsString", DBNull.Value);
 
             // Ten arguments in signature order: the six wrapped inputs, then sysEventName,
             // resultXML, retCode and retError exactly as passed.
-            return Database.ExecuteSqlRaw("TxLimits", languageCodeParameter, activityParameter, activityContextParameter, actionParameter, limitTicketParameter, dimensionsStringParameter, sysEventName, resultXML, retCode, retError);
+            return Exec("TxLimits", languageCodeParameter, activityParameter, activityContextParameter, actionParameter, limitTicketParameter, dimensionsStringParameter, sysEventName, resultXML, retCode, retError);
         }
         /// <summary>
         /// It wraps 33 inputs and appends 8 caller-built parameters, from soP through retError, for
@@ -73,143 +72,143 @@ namespace TxLimits.DAL
         {
             var languageCodeParameter = languageCode != null ?
                 new SqlParameter("LanguageCode", languageCode) :
-                new SqlParameter("LanguageCode", typeof(string));
+                new SqlParameter("LanguageCode", DBNull.Value);
 
             var classIdParameter = classId.HasValue ?
                 new SqlParameter("ClassId", classId) :
-                new SqlParameter("ClassId", typeof(int));
+                new SqlParameter("ClassId", DBNull.Value);
 
             var nodeIdParameter = nodeId.HasValue ?
                 new SqlParameter("NodeId", nodeId) :
-                new SqlParameter("NodeId", typeof(int));
+                new SqlParameter("NodeId", DBNull.Value);
 
             var nodeHLevelParameter = nodeHLevel.HasValue ?
                 new SqlParameter("NodeHLevel", nodeHLevel) :
-                new SqlParameter("NodeHLevel", typeof(int));
+                new SqlParameter("NodeHLevel", DBNull.Value);
 
             var nodeChainParameter = nodeChain != null ?
                 new SqlParameter("NodeChain", nodeChain) :
-                new SqlParameter("NodeChain", typeof(string));
+                new SqlParameter("NodeChain", DBNull.Value);
 
             var limitPeriodicityIdParameter = limitPeriodicityId.HasValue ?
                 new SqlParameter("LimitPeriodicityId", limitPeriodicityId) :
-                new SqlParameter("LimitPeriodicityId", typeof(int));
+                new SqlParameter("LimitPeriodicityId", DBNull.Value);
 
             var nodeLimitIdParameter = nodeLimitId.HasValue ?
                 new SqlParameter("NodeLimitId", nodeLimitId) :
-                new SqlParameter("NodeLimitId", typeof(int));                     
+                new SqlParameter("NodeLimitId", DBNull.Value);                     
 
             var limitDefinitionIdParameter = limitDefinitionId.HasValue ?
                 new SqlParameter("LimitDefinitionId", limitDefinitionId) :
-                new SqlParameter("LimitDefinitionId", typeof(int));
+                new SqlParameter("LimitDefinitionId", DBNull.Value);
 
             var limitDefinitionTagParameter = limitDefinitionTag != null ?
                 new SqlParameter("LimitDefinitionTag", limitDefinitionTag) :
-                new SqlParameter("LimitDefinitionTag", typeof(string));
+                new SqlParameter("LimitDefinitionTag", DBNull.Value);
 
             var txActionParameter = txAction != null ?
                 new SqlParameter("TxAction", txAction) :
-                new SqlParameter("TxAction", typeof(string));
+                new SqlParameter("TxAction", DBNull.Value);
 
             var noThresholdsParameter = noThresholds.HasValue ?
                 new SqlParameter("NoThresholds", noThresholds) :
-                new SqlParameter("NoThresholds", typeof(bool));
+                new SqlParameter("NoThresholds", DBNull.Value);
 
             // A DateTime value makes SqlClient infer SqlDbType.DateTime, whose range is narrower
             // than DateTime's, so DateTime.MinValue is rejected when the command runs.
             var dateNowParameter = dateNow.HasValue ?
                 new SqlParameter("DateNow", dateNow) :
-                new SqlParameter("DateNow", typeof(DateTime));
+                new SqlParameter("DateNow", DBNull.Value);
 
             var sysEventIdParameter = sysEventId != null ?
                 new SqlParameter("SysEventId", sysEventId) :
-                new SqlParameter("SysEventId", typeof(string));
+                new SqlParameter("SysEventId", DBNull.Value);
 
             var sysEventNameParameter = sysEventName != null ?
                 new SqlParameter("SysEventName", sysEventName) :
-                new SqlParameter("SysEventName", typeof(string));
+                new SqlParameter("SysEventName", DBNull.Value);
 
             var seTParameter = seT.HasValue ?
                 new SqlParameter("SeT", seT) :
-                new SqlParameter("SeT", typeof(DateTime));
+                new SqlParameter("SeT", DBNull.Value);
 
             var limitTicketParameter = limitTicket != null ?
                 new SqlParameter("LimitTicket", limitTicket) :
-                new SqlParameter("LimitTicket", typeof(string));
+                new SqlParameter("LimitTicket", DBNull.Value);
 
             var ticketExpirySecsParameter = ticketExpirySecs.HasValue ?
                 new SqlParameter("TicketExpirySecs", ticketExpirySecs) :
-                new SqlParameter("TicketExpirySecs", typeof(int));
+                new SqlParameter("TicketExpirySecs", DBNull.Value);
 
             var requiresTicketParameter = requiresTicket.HasValue ?
                 new SqlParameter("RequiresTicket", requiresTicket) :
-                new SqlParameter("RequiresTicket", typeof(bool));
+                new SqlParameter("RequiresTicket", DBNull.Value);
 
             var isRestrictiveParameter = isRestrictive.HasValue ?
                 new SqlParameter("IsRestrictive", isRestrictive) :
-                new SqlParameter("IsRestrictive", typeof(bool));
+                new SqlParameter("IsRestrictive", DBNull.Value);
 
             var isSingleEventParameter = isSingleEvent.HasValue ?
                 new SqlParameter("IsSingleEvent", isSingleEvent) :
-                new SqlParameter("IsSingleEvent", typeof(bool));
+                new SqlParameter("IsSingleEvent", DBNull.Value);
 
             var isIPAPParameter = isIPAP.HasValue ?
                 new SqlParameter("IsIPAP", isIPAP) :
-                new SqlParameter("IsIPAP", typeof(bool));
+                new SqlParameter("IsIPAP", DBNull.Value);
 
             var auditViolationsParameter = auditViolations.HasValue ?
                 new SqlParameter("AuditViolations", auditViolations) :
-                new SqlParameter("AuditViolations", typeof(bool));
+                new SqlParameter("AuditViolations", DBNull.Value);
 
             var isAccrualPositiveParameter = isAccrualPositive.HasValue ?
                 new SqlParameter("IsAccrualPositive", isAccrualPositive) :
-                new SqlParameter("IsAccrualPositive", typeof(bool));
+                new SqlParameter("IsAccrualPositive", DBNull.Value);
 
             // A decimal value infers SqlDbType.Decimal. Precision and scale are not set here, so
             // they are taken from the value itself.
             var limitValueParameter = limitValue.HasValue ?
                 new SqlParameter("LimitValue", limitValue) :
-                new SqlParameter("LimitValue", typeof(decimal));
+                new SqlParameter("LimitValue", DBNull.Value);
 
             var accrualValueParameter = accrualValue.HasValue ?
                 new SqlParameter("AccrualValue", accrualValue) :
-                new SqlParameter("AccrualValue", typeof(decimal));
+                new SqlParameter("AccrualValue", DBNull.Value);
 
             var periodicityTagParameter = periodicityTag != null ?
                 new SqlParameter("PeriodicityTag", periodicityTag) :
-                new SqlParameter("PeriodicityTag", typeof(string));
+                new SqlParameter("PeriodicityTag", DBNull.Value);
 
             var sQLUnitParameter = sQLUnit != null ?
                 new SqlParameter("SQLUnit", sQLUnit) :
-                new SqlParameter("SQLUnit", typeof(string));
+                new SqlParameter("SQLUnit", DBNull.Value);
 
             var multiplierParameter = multiplier.HasValue ?
                 new SqlParameter("Multiplier", multiplier) :
-                new SqlParameter("Multiplier", typeof(int));
+                new SqlParameter("Multiplier", DBNull.Value);
 
             var firstDOWParameter = firstDOW.HasValue ?
                 new SqlParameter("FirstDOW", firstDOW) :
-                new SqlParameter("FirstDOW", typeof(int));
+                new SqlParameter("FirstDOW", DBNull.Value);
 
             var firstMOYParameter = firstMOY.HasValue ?
                 new SqlParameter("FirstMOY", firstMOY) :
-                new SqlParameter("FirstMOY", typeof(int));
+                new SqlParameter("FirstMOY", DBNull.Value);
 
             var firstDOMOYParameter = firstDOMOY.HasValue ?
                 new SqlParameter("FirstDOMOY", firstDOMOY) :
-                new SqlParameter("FirstDOMOY", typeof(int));
+                new SqlParameter("FirstDOMOY", DBNull.Value);
 
             var firstDOMParameter = firstDOM.HasValue ?
                 new SqlParameter("FirstDOM", firstDOM) :
-                new SqlParameter("FirstDOM", typeof(int));
+                new SqlParameter("FirstDOM", DBNull.Value);
 
             var firstHODParameter = firstHOD.HasValue ?
                 new SqlParameter("FirstHOD", firstHOD) :
-                new SqlParameter("FirstHOD", typeof(int));
+                new SqlParameter("FirstHOD", DBNull.Value);
 
             // 41 arguments: the 33 wrapped inputs in signature order, then soP, eoP,
             // previousValue, newValue, isAccrueCurrent, isViolation, retCode and retError.
-            return Database.ExecuteSqlRaw("AccrueController", languageCodeParameter, classIdParameter, nodeIdParameter, nodeHLevelParameter, nodeChainParameter, limitPeriodicityIdParameter, nodeLimitIdParameter, limitDefinitionIdParameter, limitDefinitionTagParameter, txActionParameter, noThresholdsParameter, dateNowParameter, sysEventIdParameter, sysEventNameParameter, seTParameter, limitTicketParameter, ticketExpirySecsParameter, requiresTicketParameter, isRestrictiveParameter, isSingleEventParameter, isIPAPParameter, auditViolationsParameter, isAccrualPositiveParameter, limitValueParameter, accrualValueParameter, periodicityTagParameter, sQLUnitParameter, multiplierParameter, firstDOWParameter, firstMOYParameter, firstDOMOYParameter, firstDOMParameter, firstHODParameter, soP, eoP, previousValue, newValue, isAccrueCurrent, isViolation, retCode, retError);
+            return Exec("AccrueController", languageCodeParameter, classIdParameter, nodeIdParameter, nodeHLevelParameter, nodeChainParameter, limitPeriodicityIdParameter, nodeLimitIdParameter, limitDefinitionIdParameter, limitDefinitionTagParameter, txActionParameter, noThresholdsParameter, dateNowParameter, sysEventIdParameter, sysEventNameParameter, seTParameter, limitTicketParameter, ticketExpirySecsParameter, requiresTicketParameter, isRestrictiveParameter, isSingleEventParameter, isIPAPParameter, auditViolationsParameter, isAccrualPositiveParameter, limitValueParameter, accrualValueParameter, periodicityTagParameter, sQLUnitParameter, multiplierParameter, firstDOWParameter, firstMOYParameter, firstDOMOYParameter, firstDOMParameter, firstHODParameter, soP, eoP, previousValue, newValue, isAccrueCurrent, isViolation, retCode, retError);
         }
         /// <summary>
         /// It wraps 21 inputs and appends 5 caller-built parameters, for 26 in all. Unlike the
@@ -220,93 +219,93 @@ namespace TxLimits.DAL
         {
             var accrueCurrentParameter = accrueCurrent.HasValue ?
                 new SqlParameter("AccrueCurrent", accrueCurrent) :
-                new SqlParameter("AccrueCurrent", typeof(bool));
+                new SqlParameter("AccrueCurrent", DBNull.Value);
 
             var nodeLimitIdParameter = nodeLimitId.HasValue ?
                 new SqlParameter("NodeLimitId", nodeLimitId) :
-                new SqlParameter("NodeLimitId", typeof(int));
+                new SqlParameter("NodeLimitId", DBNull.Value);
 
             var nodeLimitArchiveIdParameter = nodeLimitArchiveId.HasValue ?
                 new SqlParameter("NodeLimitArchiveId", nodeLimitArchiveId) :
-                new SqlParameter("NodeLimitArchiveId", typeof(int));
+                new SqlParameter("NodeLimitArchiveId", DBNull.Value);
 
             var txActionParameter = txAction != null ?
                 new SqlParameter("TxAction", txAction) :
-                new SqlParameter("TxAction", typeof(string));
+                new SqlParameter("TxAction", DBNull.Value);
 
             var dateNowParameter = dateNow.HasValue ?
                 new SqlParameter("DateNow", dateNow) :
-                new SqlParameter("DateNow", typeof(DateTime));
+                new SqlParameter("DateNow", DBNull.Value);
 
             var sysEventIdParameter = sysEventId != null ?
                 new SqlParameter("SysEventId", sysEventId) :
-                new SqlParameter("SysEventId", typeof(string));
+                new SqlParameter("SysEventId", DBNull.Value);
 
             var sysEventNameParameter = sysEventName != null ?
                 new SqlParameter("SysEventName", sysEventName) :
-                new SqlParameter("SysEventName", typeof(string));
+                new SqlParameter("SysEventName", DBNull.Value);
 
             var seTParameter = seT.HasValue ?
                 new SqlParameter("SeT", seT) :
-                new SqlParameter("SeT", typeof(DateTime));
+                new SqlParameter("SeT", DBNull.Value);
 
             var limitTicketParameter = limitTicket != null ?
                 new SqlParameter("LimitTicket", limitTicket) :
-                new SqlParameter("LimitTicket", typeof(string));
+                new SqlParameter("LimitTicket", DBNull.Value);
 
             var ticketExpirySecsParameter = ticketExpirySecs.HasValue ?
                 new SqlParameter("TicketExpirySecs", ticketExpirySecs) :
-                new SqlParameter("TicketExpirySecs", typeof(int));
+                new SqlParameter("TicketExpirySecs", DBNull.Value);
 
             // soP and eoP are plain inputs here. AccrueController and GetSoPEoP take them as
             // caller-built parameters instead.
             var soPParameter = soP.HasValue ?
                 new SqlParameter("SoP", soP) :
-                new SqlParameter("SoP", typeof(DateTime));
+                new SqlParameter("SoP", DBNull.Value);
 
             var eoPParameter = eoP.HasValue ?
                 new SqlParameter("EoP", eoP) :
-                new SqlParameter("EoP", typeof(DateTime));
+                new SqlParameter("EoP", DBNull.Value);
 
             var requiresTicketParameter = requiresTicket.HasValue ?
                 new SqlParameter("RequiresTicket", requiresTicket) :
-                new SqlParameter("RequiresTicket", typeof(bool));
+                new SqlParameter("RequiresTicket", DBNull.Value);
 
             var isRestrictiveParameter = isRestrictive.HasValue ?
                 new SqlParameter("IsRestrictive", isRestrictive) :
-                new SqlParameter("IsRestrictive", typeof(bool));
+                new SqlParameter("IsRestrictive", DBNull.Value);
 
             var isSingleEventParameter = isSingleEvent.HasValue ?
                 new SqlParameter("IsSingleEvent", isSingleEvent) :
-                new SqlParameter("IsSingleEvent", typeof(bool));
+                new SqlParameter("IsSingleEvent", DBNull.Value);
 
             var isIPAPParameter = isIPAP.HasValue ?
                 new SqlParameter("IsIPAP", isIPAP) :
-                new SqlParameter("IsIPAP", typeof(bool));
+                new SqlParameter("IsIPAP", DBNull.Value);
 
             var auditViolationsParameter = auditViolations.HasValue ?
                 new SqlParameter("AuditViolations", auditViolations) :
-                new SqlParameter("AuditViolations", typeof(bool));
+                new SqlParameter("AuditViolations", DBNull.Value);
 
             var isAccrualPositiveParameter = isAccrualPositive.HasValue ?
                 new SqlParameter("IsAccrualPositive", isAccrualPositive) :
-                new SqlParameter("IsAccrualPositive", typeof(bool));
+                new SqlParameter("IsAccrualPositive", DBNull.Value);
 
             var limitValueParameter = limitValue.HasValue ?
                 new SqlParameter("LimitValue", limitValue) :
-                new SqlParameter("LimitValue", typeof(decimal));
+                new SqlParameter("LimitValue", DBNull.Value);
 
             var accrualValueParameter = accrualValue.HasValue ?
                 new SqlParameter("AccrualValue", accrualValue) :
-                new SqlParameter("AccrualValue", typeof(decimal));
+                new SqlParameter("AccrualValue", DBNull.Value);
 
             var previousConsumptionParameter = previousConsumption.HasValue ?
                 new SqlParameter("PreviousConsumption", previousConsumption) :
-                new SqlParameter("PreviousConsumption", typeof(decimal));
+                new SqlParameter("PreviousConsumption", DBNull.Value);
 
             // 26 arguments: the 21 wrapped inputs in signature order, then accruedConsumption,
             // isViolation, retCode, retError and exceptionText.
-            return Database.ExecuteSqlRaw("AccrueLimit", accrueCurrentParameter, nodeLimitIdParameter, nodeLimitArchiveIdParameter, txActionParameter, dateNowParameter, sysEventIdParameter, sysEventNameParameter, seTParameter, limitTicketParameter, ticketExpirySecsParameter, soPParameter, eoPParameter, requiresTicketParameter, isRestrictiveParameter, isSingleEventParameter, isIPAPParameter, auditViolationsParameter, isAccrualPositiveParameter, limitValueParameter, accrualValueParameter, previousConsumptionParameter, accruedConsumption, isViolation, retCode, retError, exceptionText);
+            return Exec("AccrueLimit", accrueCurrentParameter, nodeLimitIdParameter, nodeLimitArchiveIdParameter, txActionParameter, dateNowParameter, sysEventIdParameter, sysEventNameParameter, seTParameter, limitTicketParameter, ticketExpirySecsParameter, soPParameter, eoPParameter, requiresTicketParameter, isRestrictiveParameter, isSingleEventParameter, isIPAPParameter, auditViolationsParameter, isAccrualPositiveParameter, limitValueParameter, accrualValueParameter, previousConsumptionParameter, accruedConsumption, isViolation, retCode, retError, exceptionText);
         }
         /// <summary>
         /// nodeId, nodeHNode and nodeHLevel are caller-built, so the caller sets their direction
@@ -316,23 +315,23 @@ namespace TxLimits.DAL
         {
             var parentNodeIdParameter = parentNodeId.HasValue ?
                 new SqlParameter("ParentNodeId", parentNodeId) :
-                new SqlParameter("ParentNodeId", typeof(int));
+                new SqlParameter("ParentNodeId", DBNull.Value);
 
             var classIdParameter = classId.HasValue ?
                 new SqlParameter("ClassId", classId) :
-                new SqlParameter("ClassId", typeof(int));
+                new SqlParameter("ClassId", DBNull.Value);
 
             var extIdParameter = extId != null ?
                 new SqlParameter("ExtId", extId) :
-                new SqlParameter("ExtId", typeof(string));
+                new SqlParameter("ExtId", DBNull.Value);
 
             var extTagParameter = extTag != null ?
                 new SqlParameter("ExtTag", extTag) :
-                new SqlParameter("ExtTag", typeof(string));
+                new SqlParameter("ExtTag", DBNull.Value);
 
             // Nine arguments in signature order. The caller-built nodeId leads, ahead of the four
             // wrapped inputs.
-            return Database.ExecuteSqlRaw("CreateNode", nodeId, parentNodeIdParameter, classIdParameter, extIdParameter, extTagParameter, nodeHNode, nodeHLevel, retCode, retError);
+            return Exec("CreateNode", nodeId, parentNodeIdParameter, classIdParameter, extIdParameter, extTagParameter, nodeHNode, nodeHLevel, retCode, retError);
         }
         /// <summary>
         /// Ten of the fifteen arguments are caller-built, limitValue among them. topCeiling is the
@@ -342,28 +341,28 @@ namespace TxLimits.DAL
         {
             var limitPeriodicityIdParameter = limitPeriodicityId.HasValue ?
                 new SqlParameter("LimitPeriodicityId", limitPeriodicityId) :
-                new SqlParameter("LimitPeriodicityId", typeof(int));
+                new SqlParameter("LimitPeriodicityId", DBNull.Value);
 
             var nodeIdParameter = nodeId.HasValue ?
                 new SqlParameter("NodeId", nodeId) :
-                new SqlParameter("NodeId", typeof(int));
+                new SqlParameter("NodeId", DBNull.Value);
 
             var nodeChainParameter = nodeChain != null ?
                 new SqlParameter("NodeChain", nodeChain) :
-                new SqlParameter("NodeChain", typeof(string));
+                new SqlParameter("NodeChain", DBNull.Value);
 
             var nodeChainStrParameter = nodeChainStr != null ?
                 new SqlParameter("NodeChainStr", nodeChainStr) :
-                new SqlParameter("NodeChainStr", typeof(string));
+                new SqlParameter("NodeChainStr", DBNull.Value);
 
             var topCeilingParameter = topCeiling.HasValue ?
                 new SqlParameter("TopCeiling", topCeiling) :
-                new SqlParameter("TopCeiling", typeof(decimal));
+                new SqlParameter("TopCeiling", DBNull.Value);
 
             // The list follows the signature exactly. The wrapped TopCeiling sits between the
             // caller-built limitValue and consumption, and the caller-built isExplicit,
             // nodeImplicitLimitId and limitValue come between NodeChainStr and it.
-            return Database.ExecuteSqlRaw("CreateNodeLimit", nLId, limitPeriodicityIdParameter, nodeIdParameter, nodeChainParameter, nodeChainStrParameter, isExplicit, nodeImplicitLimitId, limitValue, topCeilingParameter, consumption, startOfPeriod, endOfPeriod, status, retCode, retError);
+            return Exec("CreateNodeLimit", nLId, limitPeriodicityIdParameter, nodeIdParameter, nodeChainParameter, nodeChainStrParameter, isExplicit, nodeImplicitLimitId, limitValue, topCeilingParameter, consumption, startOfPeriod, endOfPeriod, status, retCode, retError);
         }
         /// <summary>
         /// soP and eoP are caller-built and go second and third, right after SeT. lastSoP and
@@ -374,47 +373,47 @@ namespace TxLimits.DAL
         {
             var seTParameter = seT.HasValue ?
                 new SqlParameter("SeT", seT) :
-                new SqlParameter("SeT", typeof(DateTime));
+                new SqlParameter("SeT", DBNull.Value);
 
             var firstDOWParameter = firstDOW.HasValue ?
                 new SqlParameter("FirstDOW", firstDOW) :
-                new SqlParameter("FirstDOW", typeof(int));
+                new SqlParameter("FirstDOW", DBNull.Value);
 
             var firstMOYParameter = firstMOY.HasValue ?
                 new SqlParameter("FirstMOY", firstMOY) :
-                new SqlParameter("FirstMOY", typeof(int));
+                new SqlParameter("FirstMOY", DBNull.Value);
 
             var firstDOMOYParameter = firstDOMOY.HasValue ?
                 new SqlParameter("FirstDOMOY", firstDOMOY) :
-                new SqlParameter("FirstDOMOY", typeof(int));
+                new SqlParameter("FirstDOMOY", DBNull.Value);
 
             var firstDOMParameter = firstDOM.HasValue ?
                 new SqlParameter("FirstDOM", firstDOM) :
-                new SqlParameter("FirstDOM", typeof(int));
+                new SqlParameter("FirstDOM", DBNull.Value);
 
             var firstHODParameter = firstHOD.HasValue ?
                 new SqlParameter("FirstHOD", firstHOD) :
-                new SqlParameter("FirstHOD", typeof(int));
+                new SqlParameter("FirstHOD", DBNull.Value);
 
             var sQLUnitParameter = sQLUnit != null ?
                 new SqlParameter("SQLUnit", sQLUnit) :
-                new SqlParameter("SQLUnit", typeof(string));
+                new SqlParameter("SQLUnit", DBNull.Value);
 
             var multiplierParameter = multiplier.HasValue ?
                 new SqlParameter("Multiplier", multiplier) :
-                new SqlParameter("Multiplier", typeof(int));
+                new SqlParameter("Multiplier", DBNull.Value);
 
             var lastSoPParameter = lastSoP.HasValue ?
                 new SqlParameter("LastSoP", lastSoP) :
-                new SqlParameter("LastSoP", typeof(DateTime));
+                new SqlParameter("LastSoP", DBNull.Value);
 
             var lastEoPParameter = lastEoP.HasValue ?
                 new SqlParameter("LastEoP", lastEoP) :
-                new SqlParameter("LastEoP", typeof(DateTime));
+                new SqlParameter("LastEoP", DBNull.Value);
 
             // Order matches the signature, so the caller-built soP and eoP stay between SeT and
             // FirstDOW rather than being grouped with retCode and retError.
-            return Database.ExecuteSqlRaw("GetSoPEoP", seTParameter, soP, eoP, firstDOWParameter, firstMOYParameter, firstDOMOYParameter, firstDOMParameter, firstHODParameter, sQLUnitParameter, multiplierParameter, lastSoPParameter, lastEoPParameter, retCode, retError);
+            return Exec("GetSoPEoP", seTParameter, soP, eoP, firstDOWParameter, firstMOYParameter, firstDOMOYParameter, firstDOMParameter, firstHODParameter, sQLUnitParameter, multiplierParameter, lastSoPParameter, lastEoPParameter, retCode, retError);
         }
         /// <summary>
         /// Five inputs are wrapped. classChain and classHPathId come from the caller along with
@@ -424,27 +423,43 @@ namespace TxLimits.DAL
         {
             var classIdParameter = classId.HasValue ?
                 new SqlParameter("ClassId", classId) :
-                new SqlParameter("ClassId", typeof(int));
+                new SqlParameter("ClassId", DBNull.Value);
 
             var actionParameter = action != null ?
                 new SqlParameter("Action", action) :
-                new SqlParameter("Action", typeof(string));
+                new SqlParameter("Action", DBNull.Value);
 
             var checkClassIdParameter = checkClassId.HasValue ?
                 new SqlParameter("CheckClassId", checkClassId) :
-                new SqlParameter("CheckClassId", typeof(int));
+                new SqlParameter("CheckClassId", DBNull.Value);
 
             var directionParameter = direction != null ?
                 new SqlParameter("Direction", direction) :
-                new SqlParameter("Direction", typeof(string));
+                new SqlParameter("Direction", DBNull.Value);
 
             var delimiterParameter = delimiter != null ?
                 new SqlParameter("Delimiter", delimiter) :
-                new SqlParameter("Delimiter", typeof(string));
+                new SqlParameter("Delimiter", DBNull.Value);
 
             // Nine arguments in signature order: the five wrapped inputs, then classChain,
             // classHPathId, retCode and retError as passed.
-            return Database.ExecuteSqlRaw("GMDGetClassChain", classIdParameter, actionParameter, checkClassIdParameter, directionParameter, delimiterParameter, classChain, classHPathId, retCode, retError);
+            return Exec("GMDGetClassChain", classIdParameter, actionParameter, checkClassIdParameter, directionParameter, delimiterParameter, classChain, classHPathId, retCode, retError);
+        }
+
+        /// <summary>
+        /// Calls the procedure with its parameters bound in order: CALL on PostgreSQL (the SQL
+        /// Server parameters are copied into Npgsql ones, and the outputs copied back), EXEC with
+        /// OUTPUT on SQL Server.
+        /// </summary>
+        private int Exec(string procedure, params SqlParameter[] parameters)
+        {
+            if (!Database.IsNpgsql())
+                return Database.ExecuteSqlRaw("EXEC " + procedure + " " + string.Join(", ", parameters.Select(p => "@" + p.ParameterName + (p.Direction == System.Data.ParameterDirection.Input ? "" : " OUTPUT"))), parameters);
+            var bound = parameters.Select(p => new Npgsql.NpgsqlParameter(p.ParameterName, p.Value ?? DBNull.Value) { Direction = p.Direction == System.Data.ParameterDirection.Input ? p.Direction : System.Data.ParameterDirection.InputOutput }).ToArray();
+            var result = Database.ExecuteSqlRaw("CALL \"" + procedure + "\"(" + string.Join(", ", bound.Select(p => "@" + p.ParameterName)) + ")", bound);
+            for (var i = 0; i < parameters.Length; i++)
+                if (parameters[i].Direction != System.Data.ParameterDirection.Input) parameters[i].Value = bound[i].Value;
+            return result;
         }
     }
 }

@@ -100,8 +100,11 @@ namespace TxLimits.DAL
                 // Fallback used when the context was built with the parameterless constructor or
                 // with options that name no provider. MultipleActiveResultSets lets several
                 // readers stay open on one connection, so one query can be read while another runs
-                // on it.
-                optionsBuilder.UseSqlServer("data source=QADB;initial catalog=AC_TxLimits;persist security info=True;user id=QADB;password=<password>;MultipleActiveResultSets=True");
+                // on it. The configured DBConnection (PostgreSQL) is used when set.
+                if (!string.IsNullOrEmpty(ConfigSettings.DBConnection))
+                    optionsBuilder.UseNpgsql(ConfigSettings.DBConnection);
+                else
+                    optionsBuilder.UseSqlServer("data source=QADB;initial catalog=AC_TxLimits;persist security info=True;user id=QADB;password=<password>;MultipleActiveResultSets=True");
             }
         }
     }

@@ -27,12 +27,12 @@ public class LimitDimensionValues : IEntity
     public string ComparisionOperator { get; set; }
 
     /// <summary>
-    /// Typed as object, so any value can be held here; readers must check and cast the runtime
-    /// type. ValueTo works the same way.
+    /// Held as text whatever the dimension's data type; readers convert it to that type. ValueTo
+    /// works the same way.
     /// </summary>
-    public object ValueFrom { get; set; }
+    public string ValueFrom { get; set; }
 
-    public object ValueTo { get; set; }
+    public string ValueTo { get; set; }
 
     public byte[] RowVersion { get; set; } = null!;
 

@@ -1,6 +1,7 @@
 using log4net;
 using System;
 using System.Collections.Generic;
+using TxAgnostic.Service.Utils;
 
 namespace TxTopology.Logger
 {

@@ -1,0 +1,47 @@
+using System.Collections;
+using System.Linq;
+using Newtonsoft.Json;
+
+namespace TorneBex
+{
+    /// <summary>
+    /// JSON and query helpers shared by the cache, the REST clients and the claims builder.
+    /// </summary>
+    public static class ExtensionMethods
+    {
+        /// <summary>
+        /// preserveReferences writes "$id"/"$ref" entries, so object graphs with cycles (entities
+        /// with navigations) can be cached and read back by ToObject. indented formats the output.
+        /// </summary>
+        public static string ToJson(this object obj, bool preserveReferences = false, bool indented = false)
+        {
+            var settings = new JsonSerializerSettings();
+            if (preserveReferences)
+                settings.PreserveReferencesHandling = PreserveReferencesHandling.All;
+
+            return JsonConvert.SerializeObject(obj, indented ? Formatting.Indented : Formatting.None, settings);
+        }
+
+        /// <summary>
+        /// An empty or null string gives default(T).
+        /// </summary>
+        public static T ToObject<T>(this string json)
+        {
+            if (string.IsNullOrEmpty(json))
+                return default(T);
+
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+
+        /// <summary>
+        /// First element of the query, or null when it is empty.
+        /// </summary>
+        public static dynamic FirstDynamic(this IQueryable source)
+        {
+            foreach (var item in (IEnumerable)source)
+                return item;
+
+            return null;
+        }
+    }
+}

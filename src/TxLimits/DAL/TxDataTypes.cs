@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using TorneBex.Domain;
+
+namespace TxLimits.DAL;
+
+/// <summary>
+/// A data type a dimension value can have, with its name in each language and database.
+/// </summary>
+public class TxDataTypes : IEntity
+{
+    public TxDataTypes()
+    {
+        this.ValidationClasses = new HashSet<ValidationClasses>();
+    }
+
+    public int Id { get; set; }
+    public string Name { get; set; }
+    public string Description { get; set; }
+    public int? MaxLength { get; set; }
+    public int? Precision { get; set; }
+    public int? Scale { get; set; }
+    public string TypeCS { get; set; }
+    public string TypeMSSQL { get; set; }
+    public string TypePOSTGRES { get; set; }
+    public string TypeXSD { get; set; }
+    public byte[] RowVersion { get; set; }
+
+    public virtual ICollection<ValidationClasses> ValidationClasses { get; set; }
+}
