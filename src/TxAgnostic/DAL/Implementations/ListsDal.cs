@@ -60,7 +60,8 @@ namespace TxAgnostic.DAL.Implementations
 
         public bool DeleteList(int id, string deletedStat)
         {
-            return ChangeListStatus(id, deletedStat);
+            // A list deleted before counts as not found.
+            return _unitOfWork.Lists.FindById(id)?.Status != deletedStat && ChangeListStatus(id, deletedStat);
         }
 
         //ListItems
@@ -82,7 +83,7 @@ namespace TxAgnostic.DAL.Implementations
 
         public bool DeleteListItem(int id, string deletedStat)
         {
-            return ChangeListItemStatus(id, deletedStat);
+            return _unitOfWork.ListItems.FindById(id)?.Status != deletedStat && ChangeListItemStatus(id, deletedStat);
         }
 
         public bool ChangeListStatus(int id, string status)
