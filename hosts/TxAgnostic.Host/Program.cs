@@ -13,7 +13,7 @@ namespace TxAgnostic.Host
 
         public static WebApplication Build(string[] args)
         {
-            var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
+            var builder = WebApplication.CreateBuilder(args);
             TorneBex.CoreConfigSettings.SetConfigs(builder.Configuration);
             TxAgnostic.Service.ConfigSettings.SetConfigs(builder.Configuration);
 

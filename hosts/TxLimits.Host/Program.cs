@@ -14,7 +14,7 @@ namespace TxLimits.Host
 
         public static WebApplication Build(string[] args)
         {
-            var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
+            var builder = WebApplication.CreateBuilder(args);
             TorneBex.CoreConfigSettings.SetConfigs(builder.Configuration);
             TxLimits.DAL.ConfigSettings.SetConfigs(builder.Configuration);
             TxAgnostic.Service.ConfigSettings.SetConfigs(builder.Configuration.GetSection("TxAgnostic"));

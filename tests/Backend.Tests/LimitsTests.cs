@@ -160,9 +160,12 @@ namespace Backend.Tests
     /// </summary>
     public sealed class LimitsHost : IDisposable
     {
-        public const string Url = "http://127.0.0.1:5182";
-        public static readonly string Connection = TestDatabase.ConnectionFor("txlimits_test");
-        public static readonly string AgnosticConnection = TestDatabase.ConnectionFor("txagnostic_limits_test");
+        /// <summary>Port and databases are unique to the test process, so two runs do not meet.</summary>
+        public static readonly string Url = "http://127.0.0.1:" + (20000 + (Environment.ProcessId + 1) % 20000);
+        public static readonly string Database = "txlimits_test_" + Environment.ProcessId;
+        public static readonly string AgnosticDatabase = "txagnostic_limits_test_" + Environment.ProcessId;
+        public static readonly string Connection = TestDatabase.ConnectionFor(Database);
+        public static readonly string AgnosticConnection = TestDatabase.ConnectionFor(AgnosticDatabase);
         private readonly WebApplication _app;
 
         private const string Limits = @"
@@ -182,34 +185,23 @@ namespace Backend.Tests
                 SELECT lp, i, true, 'N' || i, CASE lp WHEN 1 THEN 1000 ELSE 5 END, 0, '', 'A' FROM generate_series(1,12) i, (VALUES (1),(2)) x(lp);
             INSERT INTO ""ActivityDimensions"" (""Activity"",""Context"",""DimId"",""DimTag"",""TxDataTypeId"",""IsMandatory"",""IsReserved"") VALUES ('Transfer','Default',1,'Amount',1,true,false);";
 
-        private const string TicketStatuses = @"
-            INSERT INTO ""Objects"" (""TableName"",""Tag"",""TxSchema"") VALUES ('NodeLimitProvisions','LimitTicket','dbo');
-            INSERT INTO ""Statuses"" (""ObjectId"",""Value"",""Tag"") SELECT ""Id"", v, t FROM ""Objects"", (VALUES ('O','Open'),('A','Accrued')) x(v,t);
-            INSERT INTO ""ActivityObjectStatuses"" (""ActivityTag"",""Context"",""ScenarioTag"",""StatusId"",""IsValid"")
-                SELECT a, 'TxLimits', 'Default', s.""Id"", true FROM ""Statuses"" s JOIN (VALUES ('AccrueLimit','O'),('CancelLimitTicket','O'),('ReverseLimit','A')) x(a,v) ON s.""Value"" = x.v;";
-
         public LimitsHost()
         {
-            TestDatabase.Recreate("txlimits_test");
-            using (var context = new TxLimits.DAL.AC_TxLimitsContext(new DbContextOptionsBuilder<TxLimits.DAL.AC_TxLimitsContext>().UseNpgsql(Connection).Options))
-                context.Database.EnsureCreated();
-            var directory = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(directory.FullName, "stubs/TxLimits/procedures.sql")))
-                directory = directory.Parent;
-            TestDatabase.Execute(Connection, File.ReadAllText(Path.Combine(directory.FullName, "stubs/TxLimits/procedures.sql")));
+            TestDatabase.Create(Database, "src/TxLimits/DAL/schema.sql", "stubs/TxLimits/procedures.sql");
             TestDatabase.Execute(Connection, Limits);
+            TestDatabase.Create(AgnosticDatabase, "src/TxAgnostic/DAL/schema.sql", "src/TxLimits/DAL/ticket-statuses.sql");
 
-            TestDatabase.Recreate("txagnostic_limits_test");
-            using (var context = new TxAgnostic.DAL.TxAgnosticContext(AgnosticConnection))
-                context.Database.EnsureCreated();
-            TestDatabase.Execute(AgnosticConnection, TicketStatuses);
-
-            _app = TxLimits.Host.Program.Build(new[] { "--Urls=" + Url, "--ConnectionStrings:DBConnection=" + Connection, "--TxAgnostic:ConnectionStrings:DBConnection=" + AgnosticConnection });
+            _app = TxLimits.Host.Program.Build(new[] { "--contentRoot=" + Path.Combine(TestDatabase.Root, "hosts/TxLimits.Host"), "--Urls=" + Url, "--ConnectionStrings:DBConnection=" + Connection, "--TxAgnostic:ConnectionStrings:DBConnection=" + AgnosticConnection });
             _app.StartAsync().GetAwaiter().GetResult();
         }
 
         public Soap.Reply Call(string action, string body) => Soap.Call(Url + "/Limits.svc", action, body);
 
-        public void Dispose() => _app.StopAsync().GetAwaiter().GetResult();
+        public void Dispose()
+        {
+            _app.StopAsync().GetAwaiter().GetResult();
+            TestDatabase.Drop(Database);
+            TestDatabase.Drop(AgnosticDatabase);
+        }
     }
 }

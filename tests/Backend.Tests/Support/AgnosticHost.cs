@@ -19,10 +19,8 @@ namespace Backend.Tests.Support
 
         public AgnosticHost()
         {
-            TestDatabase.Recreate(Database);
-            using (var context = new TxAgnostic.DAL.TxAgnosticContext(Connection))
-                context.Database.EnsureCreated();
-            _app = TxAgnostic.Host.Program.Build(new[] { "--Urls=" + Url, "--ConnectionStrings:DBConnection=" + Connection });
+            TestDatabase.Create(Database, "src/TxAgnostic/DAL/schema.sql");
+            _app = TxAgnostic.Host.Program.Build(new[] { "--contentRoot=" + Path.Combine(TestDatabase.Root, "hosts/TxAgnostic.Host"), "--Urls=" + Url, "--ConnectionStrings:DBConnection=" + Connection });
             _app.StartAsync().GetAwaiter().GetResult();
         }
 
@@ -40,6 +38,26 @@ namespace Backend.Tests.Support
     {
         public static string ConnectionFor(string database) =>
             $"Host=127.0.0.1;Port=5432;Database={database};Username=postgres;Password=postgres;Include Error Detail=true";
+
+        /// <summary>A fresh database, with the SQL files (paths from the repository root) run in order.</summary>
+        public static void Create(string database, params string[] files)
+        {
+            Recreate(database);
+            foreach (var file in files)
+                Execute(ConnectionFor(database), File.ReadAllText(Path.Combine(Root, file)));
+        }
+
+        /// <summary>The repository root, found from the test output folder.</summary>
+        public static string Root
+        {
+            get
+            {
+                var directory = new DirectoryInfo(AppContext.BaseDirectory);
+                while (!Directory.Exists(Path.Combine(directory.FullName, ".ci")))
+                    directory = directory.Parent;
+                return directory.FullName;
+            }
+        }
 
         public static void Recreate(string database)
         {

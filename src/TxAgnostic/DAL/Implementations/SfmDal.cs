@@ -7,7 +7,8 @@ namespace TxAgnostic.DAL.Implementations
 {
     /// <summary>
     /// SFMs over one SfmUnitOfWork. The cached list holds every SFM with its major, minors, actions
-    /// and their details: in Redis under SfmsCacheKey when Service.ConfigSettings.IsRedis, else in process.
+    /// and their details: in Redis under SfmsCacheKey when ConfigSettings.IsRedis, else in process.
+    /// The tag overloads (the in-process ManageSFM/DeleteSFM) always refresh it.
     /// </summary>
     public class SfmDal : ISfmDal
     {
