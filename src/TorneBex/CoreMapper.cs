@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using LinqKit;
 using AutoMapper;
 using TxAgnostic.DAL;
 using TxAgnostic.Contracts;

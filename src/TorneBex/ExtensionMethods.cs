@@ -1,11 +1,9 @@
-using System.Collections;
-using System.Linq;
 using Newtonsoft.Json;
 
 namespace TorneBex
 {
     /// <summary>
-    /// JSON and query helpers shared by the cache, the REST clients and the claims builder.
+    /// JSON helpers shared by the cache, the REST clients and the claims builder.
     /// </summary>
     public static class ExtensionMethods
     {
@@ -31,17 +29,6 @@ namespace TorneBex
                 return default(T);
 
             return JsonConvert.DeserializeObject<T>(json);
-        }
-
-        /// <summary>
-        /// First element of the query, or null when it is empty.
-        /// </summary>
-        public static dynamic FirstDynamic(this IQueryable source)
-        {
-            foreach (var item in (IEnumerable)source)
-                return item;
-
-            return null;
         }
     }
 }

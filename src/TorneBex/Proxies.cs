@@ -8,9 +8,6 @@ namespace TorneBex
         static volatile Proxies instance;
         static object syncRoot = new Object();
 
-        /// <summary>
-        /// Stays null until Instance is first read, because only the constructor assigns it.
-        /// </summary>
         public global::Proxies.DorroRio.DorroRio DorroRio
         {
             get; set;

@@ -7,8 +7,7 @@ namespace TorneBex
 {
     /// <summary>
     /// Generic EF Core repository behind the units of work. Includes may be written in the EF6
-    /// style (e => e.Items.First().Tags or e => e.Items.Select(i => i.Tags)); they are turned
-    /// into dotted include paths.
+    /// style (e => e.Items.First().Tags); they are turned into dotted include paths.
     /// </summary>
     public class Repository<T> : IRepository<T> where T : class
     {
@@ -90,7 +89,7 @@ namespace TorneBex
         }
 
         /// <summary>
-        /// e.A.First().B => "A.B"; e.A.Select(x => x.B) => "A.B".
+        /// e.A.First().B => "A.B".
         /// </summary>
         private static string IncludePath(Expression body)
         {
@@ -102,15 +101,11 @@ namespace TorneBex
                     return member.Member.Name;
                 case MemberExpression member:
                     return IncludePath(member.Expression) + "." + member.Member.Name;
-                case MethodCallExpression call when call.Method.Name == "Select":
-                    return IncludePath(call.Arguments[0]) + "." + IncludePath(((LambdaExpression)StripQuote(call.Arguments[1])).Body);
                 case MethodCallExpression call:
                     return IncludePath(call.Arguments[0]);
                 default:
                     throw new ArgumentException("Unsupported include expression: " + body);
             }
         }
-
-        private static Expression StripQuote(Expression e) => e is UnaryExpression u && u.NodeType == ExpressionType.Quote ? u.Operand : e;
     }
 }

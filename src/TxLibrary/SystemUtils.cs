@@ -2,12 +2,11 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
-using Newtonsoft.Json;
 
 namespace TxLibrary
 {
     /// <summary>
-    /// Compression and JSON helpers. Compressed values are gzip streams in Base64, so they begin
+    /// Compression helpers. Compressed values are gzip streams in Base64, so they begin
     /// with "H4sI".
     /// </summary>
     public class SystemUtils
@@ -60,11 +59,6 @@ namespace TxLibrary
             {
                 return reader.ReadToEnd();
             }
-        }
-
-        public T DeserializeObject<T>(string json)
-        {
-            return JsonConvert.DeserializeObject<T>(json);
         }
     }
 }

@@ -7,7 +7,8 @@
 --     <SysEventDate>..</SysEventDate> (optional, not in the future)
 --     <TxLimitsActivityGroups><ActivityGroup>..</ActivityGroup>..</TxLimitsActivityGroups>
 --     <TxLimitsClassHPath><Class><ClassTag>..</ClassTag><NodeTag>..</NodeTag></Class>..</TxLimitsClassHPath>
---     and one element per activity dimension (<Amount>100</Amount>)</Dimensions>.
+--     and one element per activity dimension (<Amount>100</Amount>; a missing one takes the
+--     dimension's DefaultValue)</Dimensions>.
 --   - The limits of the request: active ('A') limit definitions of its activity groups whose rule
 --     steps' dimension values all match, their active periodicities, and the active node limits of
 --     the nodes (ExtTag) of its class path. The requested value comes from the accrual steps
@@ -43,6 +44,7 @@ BEGIN
             WHEN '<' THEN val::numeric < value_from::numeric
             WHEN '<=' THEN val::numeric <= value_from::numeric
             WHEN 'BETWEEN' THEN val::numeric BETWEEN value_from::numeric AND value_to::numeric
+            ELSE false
         END;
     END IF;
     RETURN CASE coalesce(op, '=')
@@ -246,6 +248,10 @@ BEGIN
         IF "RetError" IS NOT NULL THEN
             RETURN;
         END IF;
+        -- A dimension not passed takes its default value.
+        dims := replace(dims::text, '</Dimensions>', coalesce((SELECT string_agg(format('<%1$s>%2$s</%1$s>', a."DimTag", a."DefaultValue"), '')
+            FROM "ActivityDimensions" a WHERE a."Activity" = "TxLimits"."Activity" AND a."Context" = "ActivityContext"
+            AND a."DefaultValue" IS NOT NULL AND "LimitDimValue"(dims, a."DimTag") IS NULL), '') || '</Dimensions>')::xml;
 
         BEGIN
             FOR limits IN

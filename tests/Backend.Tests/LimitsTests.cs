@@ -33,7 +33,7 @@ namespace Backend.Tests
         private static List<string> Values(Soap.Reply reply, string name) => reply.All(name).Select(e => e.Value).ToList();
 
         private static void Expire(string ticket) =>
-            TestDatabase.Execute(LimitsHost.Connection, $"UPDATE \"NodeLimitProvisions\" SET \"ExpiryDate\" = now() - interval '1 minute' WHERE \"LimitTicket\" = '{ticket}'");
+            TestDatabase.Execute(LimitsHost.Connection, "UPDATE \"NodeLimitProvisions\" SET \"ExpiryDate\" = now() - interval '1 minute' WHERE \"LimitTicket\" = @ticket", new Npgsql.NpgsqlParameter("ticket", ticket));
 
         [Fact]
         public void CheckLimit_UnderTheLimit_PassesWithATicket()
@@ -119,6 +119,14 @@ namespace Backend.Tests
             Assert.Equal("1000", reply.Value("LimitValue"));
             Assert.Equal("250", reply.Value("Consumption"));
             Assert.Equal("1", reply.Value("HitCount"));
+
+            // Offset -1 is the last archived period; there is no period after the current one.
+            TestDatabase.Execute(LimitsHost.Connection, @"INSERT INTO ""NodeLimitArchives"" (""NodeLimitId"",""LimitValue"",""Consumption"",""StartOfPeriod"",""EndOfPeriod"",""LastSysEventId"")
+                SELECT ""Id"", 1000, 90, now() - interval '2 days', now() - interval '1 day', '' FROM ""NodeLimits"" WHERE ""NodeId"" = 8 AND ""LimitPeriodicityId"" = 1");
+            reply = _host.Call("GetMetricData", $"<GetMetricDataRequest {Ns}><LanguageCode>en</LanguageCode><MetricDefinitionTag>TRANSFER_AMOUNT</MetricDefinitionTag><NodeTag>N8</NodeTag>" +
+                "<Periodicities><GetDataPeriodicitiesDto><Tag>DAILY</Tag><PeriodOffsetFrom>-1</PeriodOffsetFrom><PeriodOffsetTo>1</PeriodOffsetTo></GetDataPeriodicitiesDto></Periodicities></GetMetricDataRequest>");
+            Assert.Equal(new[] { "-1", "0" }, Values(reply, "PeriodOffset"));
+            Assert.Equal(new[] { "90", "250" }, Values(reply, "Consumption"));
         }
 
         [Fact]
@@ -130,6 +138,8 @@ namespace Backend.Tests
 
             Assert.Equal("true", _host.Call("PurgeLimitTicketsWrapper", $"<PurgeLimitTicketsWrapper {Ns}/>").Value("Result"));
             Assert.Equal("SFM_TICKET_NOT_FOUND", Limit("CancelLimitTicket", "N9", null, first).Value("BehaviorTag"));
+            // The open ticket stays, with its provision on each of the two limits.
+            Assert.Equal(2L, TestDatabase.Execute(LimitsHost.Connection, "SELECT count(*) FROM \"NodeLimitProvisions\" WHERE \"LimitTicket\" = @ticket", new Npgsql.NpgsqlParameter("ticket", second)));
             Expire(second);
             Assert.Equal("true", _host.Call("PurgeLimitTickets", $"<PurgeLimitTicketsRequest {Ns}/>").Value("Result"));
             Assert.Equal("SFM_TICKET_NOT_FOUND", Limit("CancelLimitTicket", "N9", null, second).Value("BehaviorTag"));

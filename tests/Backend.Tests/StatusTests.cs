@@ -32,20 +32,20 @@ namespace Backend.Tests
         /// and, when withActivity, the activity {p}Act over them with its moves.</summary>
         private static void Seed(string p, bool withActivity)
         {
-            TestDatabase.Execute(AgnosticHost.Connection, $@"
-                INSERT INTO ""Objects""(""TableName"",""Tag"",""TxSchema"") VALUES ('Tickets','{p}Obj','dbo'),('Orders','{p}Obj2','dbo');
-                INSERT INTO ""ObjectDetails""(""ObjectId"",""LanguageCode"",""ShortName"") SELECT ""Id"",'en','Ticket' FROM ""Objects"" WHERE ""Tag""='{p}Obj';
+            TestDatabase.Execute(AgnosticHost.Connection, @"
+                INSERT INTO ""Objects""(""TableName"",""Tag"",""TxSchema"") VALUES ('Tickets',@p||'Obj','dbo'),('Orders',@p||'Obj2','dbo');
+                INSERT INTO ""ObjectDetails""(""ObjectId"",""LanguageCode"",""ShortName"") SELECT ""Id"",'en','Ticket' FROM ""Objects"" WHERE ""Tag""=@p||'Obj';
                 INSERT INTO ""Statuses""(""ObjectId"",""Value"",""Tag"",""IsStartingStatus"",""IsEndingStatus"")
-                  SELECT o.""Id"", v.val, '{p}'||v.val, v.s, v.e FROM ""Objects"" o, (VALUES ('P',true,false),('A',false,false),('C',false,true)) v(val,s,e) WHERE o.""Tag""='{p}Obj';
+                  SELECT o.""Id"", v.val, @p||v.val, v.s, v.e FROM ""Objects"" o, (VALUES ('P',true,false),('A',false,false),('C',false,true)) v(val,s,e) WHERE o.""Tag""=@p||'Obj';
                 INSERT INTO ""StatusDetails""(""StatusId"",""LanguageCode"",""ShortName"")
-                  SELECT ""Id"", l, l||' '||""Value"" FROM ""Statuses"", (VALUES ('en'),('fr')) x(l) WHERE ""Tag"" LIKE '{p}%';");
+                  SELECT ""Id"", l, l||' '||""Value"" FROM ""Statuses"", (VALUES ('en'),('fr')) x(l) WHERE ""Tag"" LIKE @p||'%';", new Npgsql.NpgsqlParameter("p", p));
             if (withActivity)
-                TestDatabase.Execute(AgnosticHost.Connection, $@"
+                TestDatabase.Execute(AgnosticHost.Connection, @"
                 INSERT INTO ""ActivityObjectStatuses""(""ActivityTag"",""Context"",""ScenarioTag"",""StatusId"",""IsValid"")
-                  SELECT '{p}Act','Limits','Default',""Id"",true FROM ""Statuses"" WHERE ""Tag"" LIKE '{p}%';
+                  SELECT @p||'Act','Limits','Default',""Id"",true FROM ""Statuses"" WHERE ""Tag"" LIKE @p||'%';
                 INSERT INTO ""NextActivityObjectStatuses"" SELECT f.""Id"", t.""Id""
                   FROM ""ActivityObjectStatuses"" f JOIN ""Statuses"" fs ON fs.""Id""=f.""StatusId"", ""ActivityObjectStatuses"" t JOIN ""Statuses"" ts ON ts.""Id""=t.""StatusId""
-                  WHERE (fs.""Tag"", ts.""Tag"") IN (('{p}P','{p}A'),('{p}P','{p}C'),('{p}A','{p}C'));");
+                  WHERE (fs.""Tag"", ts.""Tag"") IN ((@p||'P',@p||'A'),(@p||'P',@p||'C'),(@p||'A',@p||'C'));", new Npgsql.NpgsqlParameter("p", p));
         }
 
         [Fact]

@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using TxAgnostic.Contracts.DTO.AppCanvas;
+using TxAgnostic.Contracts;
 
 namespace Proxies.DorroRio
 {
@@ -50,21 +50,7 @@ namespace Proxies.DorroRio
     /// <summary>
     /// The app canvas of the microservice asked for, in the lists AppCanvasUpdate takes.
     /// </summary>
-    public class GetAppCanvasResponse
+    public class GetAppCanvasResponse : AppCanvasUpdateRequest
     {
-        [JsonProperty("Applications", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public List<ApplicationDto> Applications { get; set; }
-
-        [JsonProperty("ActivityTypes", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public List<ActivityTypeDto> ActivityTypes { get; set; }
-
-        [JsonProperty("MethodActivities", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public List<MethodActivityDto> MethodActivities { get; set; }
-
-        [JsonProperty("ActivityGroups", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public List<ActivityGroupDto> ActivityGroups { get; set; }
-
-        [JsonProperty("Configs", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public List<ConfigDto> Configs { get; set; }
     }
 }

@@ -13,13 +13,6 @@ namespace TxAgnostic.Contracts
         public List<ValidationClassesDto> Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public GetAllValidationClassesResponse() { }
-        public GetAllValidationClassesResponse(List<ValidationClassesDto> res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -29,13 +22,6 @@ namespace TxAgnostic.Contracts
         public ValidationClassesDto Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public GetValidationClassByIdResponse() { }
-        public GetValidationClassByIdResponse(ValidationClassesDto res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -45,13 +31,6 @@ namespace TxAgnostic.Contracts
         public ValidationClassIdDto Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public CreateValidationClassResponse() { }
-        public CreateValidationClassResponse(ValidationClassIdDto res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -61,13 +40,6 @@ namespace TxAgnostic.Contracts
         public ValidationClassIdDto Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public UpdateValidationClassResponse() { }
-        public UpdateValidationClassResponse(ValidationClassIdDto res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -77,13 +49,6 @@ namespace TxAgnostic.Contracts
         public ValidationClassResultDto Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public DeleteValidationClassResponse() { }
-        public DeleteValidationClassResponse(ValidationClassResultDto res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -93,13 +58,6 @@ namespace TxAgnostic.Contracts
         public List<TxDataTypesDto> Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public GetAllDataTypesResponse() { }
-        public GetAllDataTypesResponse(List<TxDataTypesDto> res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -109,13 +67,6 @@ namespace TxAgnostic.Contracts
         public List<ValidationClassObjDto> Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public GetValidationClassesResponse() { }
-        public GetValidationClassesResponse(List<ValidationClassObjDto> res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 
     [MessageContract(IsWrapped = true)]
@@ -125,12 +76,5 @@ namespace TxAgnostic.Contracts
         public List<ValidationClassObjDto> Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
-
-        public GetApplicationValidationClassesResponse() { }
-        public GetApplicationValidationClassesResponse(List<ValidationClassObjDto> res, SfmResult sfm)
-        {
-            this.SFM = sfm;
-            this.Result = res;
-        }
     }
 }

@@ -6,13 +6,13 @@ namespace TxAgnostic.DAL
     /// <summary>
     /// The app canvas repositories over one TxAgnosticContext.
     /// </summary>
-    internal class AppCanvasUnitOfWork : IAppCanvasUnitOfWork, IDisposable
+    internal class AppCanvasUnitOfWork : IAppCanvasUnitOfWork
     {
         private readonly TxAgnosticContext _context;
 
-        public AppCanvasUnitOfWork(string conn = null)
+        public AppCanvasUnitOfWork()
         {
-            _context = new TxAgnosticContext(conn);
+            _context = new TxAgnosticContext();
             Activities = new Repository<Activities>(_context);
             ActivityDetails = new Repository<ActivityDetails>(_context);
             ActivityGroup = new Repository<ActivityGroups>(_context);
@@ -64,11 +64,6 @@ namespace TxAgnostic.DAL
                 ActivityGroup.Remove(activityGroup);
             foreach (var method in Methods.FindAll().ToList())
                 Methods.Remove(method);
-        }
-
-        public void Dispose()
-        {
-            _context.Dispose();
         }
     }
 }

@@ -11,9 +11,9 @@ namespace TxAgnostic.DAL
     {
         private readonly TxAgnosticContext _context;
 
-        public ListsUnitOfWork(string connectionString = null)
+        public ListsUnitOfWork()
         {
-            _context = new TxAgnosticContext(connectionString);
+            _context = new TxAgnosticContext();
             Lists = new Repository<Lists>(_context);
             ListDetails = new Repository<ListDetails>(_context);
             ListItemDetails = new Repository<ListItemDetails>(_context);

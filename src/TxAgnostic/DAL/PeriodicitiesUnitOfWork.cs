@@ -15,9 +15,9 @@ namespace TxAgnostic.DAL
         private IRepository<PeriodicityUnits> _periodicityUnits;
         private IRepository<TimedPeriodicities> _timedPeriodicities;
 
-        public PeriodicitiesUnitOfWork(string connectionString = null)
+        public PeriodicitiesUnitOfWork()
         {
-            _context = new TxAgnosticContext(connectionString);
+            _context = new TxAgnosticContext();
         }
 
         public IRepository<Periodicities> Periodicities => _periodicities ??= new Repository<Periodicities>(_context);

@@ -11,9 +11,9 @@ namespace TxAgnostic.DAL
     {
         private readonly TxAgnosticContext _context;
 
-        public SfmUnitOfWork(string connectionString = null)
+        public SfmUnitOfWork()
         {
-            _context = new TxAgnosticContext(connectionString);
+            _context = new TxAgnosticContext();
             MajorRetCodes = new Repository<MajorRetCodes>(_context);
             MajorRetCodeDetails = new Repository<MajorRetCodeDetails>(_context);
             MinorRetCodes = new Repository<MinorRetCodes>(_context);

@@ -5,7 +5,7 @@ namespace TxAgnostic.DAL
 {
     /// <summary>
     /// A rule a value must meet: its data type, a regular expression and lower and upper bounds
-    /// (on the value for numbers and dates, on the length for text). Texts per language in
+    /// (on the value for numbers, on the length for text). Texts per language in
     /// ValidationClassDetails.
     /// </summary>
     public class ValidationClasses : IEntity

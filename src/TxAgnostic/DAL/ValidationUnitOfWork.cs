@@ -14,9 +14,9 @@ namespace TxAgnostic.DAL
         private IRepository<ValidationClasses> _validationClasses;
         private IRepository<ValidationClassDetails> _validationClassDetails;
 
-        public ValidationUnitOfWork(string connectionString = null)
+        public ValidationUnitOfWork()
         {
-            _context = new TxAgnosticContext(connectionString);
+            _context = new TxAgnosticContext();
         }
 
         public IRepository<DataValidations> DataValidations => _dataValidations ??= new Repository<DataValidations>(_context);

@@ -45,7 +45,7 @@ namespace TxAgnostic.Service
                 }).ToList();
                 var methods = request.MethodActivities.SelectMany(m => m.MethodTags)
                     .Union(appReleases.SelectMany(r => r.Methods).Select(m => m.Tag))
-                    .Select(tag => CoreMapper.Instance.Map<MethodDto, Methods>(new MethodDto { Tag = tag })).ToList();
+                    .Select(tag => new Methods { Tag = tag }).ToList();
 
                 var appCanvasDal = ServiceLocator.Instance.AppCanvasDal;
                 if (applications.Any() && appCanvasDal.AppCanvasUpdate(applications, activityTypes, activityGroups, methods))
@@ -98,21 +98,6 @@ namespace TxAgnostic.Service
             }
 
             return response;
-        }
-
-        /// <summary>
-        /// Stores the canvas DorroRio answered with (AppCanvasUpdatedEvent).
-        /// </summary>
-        public AppCanvasUpdateResponse AppCanvasUpdate(global::Proxies.DorroRio.GetAppCanvasResponse response)
-        {
-            return AppCanvasUpdate(new AppCanvasUpdateRequest
-            {
-                Applications = response.Applications,
-                ActivityTypes = response.ActivityTypes,
-                MethodActivities = response.MethodActivities,
-                ActivityGroups = response.ActivityGroups,
-                Configs = response.Configs
-            });
         }
 
         /// <summary>

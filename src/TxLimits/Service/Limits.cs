@@ -125,7 +125,7 @@ namespace TxLimits.Service
                     var periodicityDetails = limitPeriodicity.Periodicity.PeriodicityDetails.FirstOrDefault(d => d.LanguageCode == languageCode) ?? new PeriodicityDetails();
                     var nodes = new List<GetDataNodesResDto>();
                     // Offset 0 is the node limit's current period; offset -n is its n-th archived period.
-                    for (var offset = periodicity.PeriodOffsetFrom ?? 0; offset <= (periodicity.PeriodOffsetTo ?? 0); offset++)
+                    for (var offset = periodicity.PeriodOffsetFrom ?? 0; offset <= Math.Min(periodicity.PeriodOffsetTo ?? 0, 0); offset++)
                     {
                         foreach (var nodeLimit in periodicityLimits)
                         {
@@ -239,6 +239,11 @@ namespace TxLimits.Service
                     if (ticketStatuses.Any())
                     {
                         var validStatuses = StatusUtils.GetValidStatuses(action.ToString(), Constants.LIMIT_TICKET, request.LanguageCode, out string statusSfm);
+                        if (statusSfm != Constants.SFM_SUCCESS)
+                        {
+                            sfm.BehaviorTag = statusSfm ?? Constants.SFM_GENERAL_ERROR;
+                            return result;
+                        }
                         if (ticketStatuses.Any(s => validStatuses.All(v => v.Value != s)))
                         {
                             sfm.BehaviorTag = Constants.SFM_TICKET_INVALID_STATUS;

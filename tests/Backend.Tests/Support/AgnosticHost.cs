@@ -76,12 +76,14 @@ namespace Backend.Tests.Support
             Execute(ConnectionFor("postgres"), $"DROP DATABASE IF EXISTS \"{database}\" WITH (FORCE)");
         }
 
-        public static void Execute(string connectionString, string sql)
+        /// <summary>Runs the SQL; its values come as named parameters (@p).</summary>
+        public static object Execute(string connectionString, string sql, params NpgsqlParameter[] parameters)
         {
             using var connection = new NpgsqlConnection(connectionString);
             connection.Open();
             using var command = new NpgsqlCommand(sql, connection);
-            command.ExecuteNonQuery();
+            command.Parameters.AddRange(parameters);
+            return command.ExecuteScalar();
         }
     }
 }

@@ -36,17 +36,8 @@ namespace TorneBex.Common.Classes
     /// A cut-off that was skipped, with the reason.
     /// </summary>
     [DataContract]
-    public class SkippedCutOff
+    public class SkippedCutOff : BDInstanceObj
     {
-        [DataMember]
-        public int CutOffId { get; set; }
-
-        [DataMember]
-        public DateTime BusinessDay { get; set; }
-
-        [DataMember]
-        public decimal BDInstance { get; set; }
-
         [DataMember]
         public string SkipReason { get; set; }
     }

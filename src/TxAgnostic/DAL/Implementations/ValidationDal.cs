@@ -86,8 +86,6 @@ namespace TxAgnostic.DAL.Implementations
             if (stored == null)
                 return false;
 
-            foreach (var detail in stored.ValidationClassDetails.ToList())
-                _unitOfWork.ValidationClassDetails.Remove(detail);
             _unitOfWork.ValidationClasses.Remove(stored);
             _unitOfWork.Commit();
             return true;
