@@ -47,19 +47,19 @@ namespace TorneBex
 
         public string Post(object body, string url, TimeSpan? timeOut = null, string contentType = "application/json", string accessToken = null)
         {
-            // Each call creates and disposes a new HttpClient, assigning it to the shared static
-            // property, so concurrent calls can see a disposed client.
-            using (Client = new HttpClient())
+            // Each call creates and disposes its own HttpClient, so concurrent calls keep their
+            // own timeout and token.
+            using (var client = new HttpClient())
             {
                 if (timeOut.HasValue)
-                    Client.Timeout = timeOut.Value;
+                    client.Timeout = timeOut.Value;
 
                 // The bearer token is set on the per-call client's default headers.
                 if (!string.IsNullOrEmpty(accessToken))
-                    Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
                   
                 HttpContent content = new StringContent(body.ToJson(), Encoding.UTF8, contentType);
-                return Client.PostAsync(url, content).Result.Content.ReadAsStringAsync().Result;
+                return client.PostAsync(url, content).Result.Content.ReadAsStringAsync().Result;
             }
         }
 
@@ -74,15 +74,15 @@ namespace TorneBex
         /// </summary>
         public static string Get(string url, TimeSpan? timeOut = null, string contentType = "application/json", string accessToken = null)
         {
-            using (Client = new HttpClient())
+            using (var client = new HttpClient())
             {
                 if (timeOut.HasValue)
-                    Client.Timeout = timeOut.Value;
+                    client.Timeout = timeOut.Value;
 
                 if (!string.IsNullOrEmpty(accessToken))
-                    Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
                  
-                return Client.GetAsync(url).Result.Content.ReadAsStringAsync().Result;                
+                return client.GetAsync(url).Result.Content.ReadAsStringAsync().Result;                
             }
         }
 

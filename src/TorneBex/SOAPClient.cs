@@ -62,11 +62,14 @@ namespace TorneBex
                     if (!string.IsNullOrEmpty(httpUsername) && !string.IsNullOrEmpty(httpPassword))
                         handler.Credentials = new System.Net.NetworkCredential(httpUsername, httpPassword);
 
-                    // A certificate or credentials make the shared static Client get replaced by
-                    // one using this handler. Later calls, even without credentials, keep using it
-                    // and lose the default Accept header.
+                    // A certificate or credentials get a client using this handler for this call
+                    // only; other calls keep the shared Client.
+                    var client = Client;
                     if (!string.IsNullOrEmpty(certificatePath) || (!string.IsNullOrEmpty(httpUsername) && !string.IsNullOrEmpty(httpPassword)))
-                        Client = new System.Net.Http.HttpClient(handler);
+                    {
+                        client = new System.Net.Http.HttpClient(handler);
+                        client.DefaultRequestHeaders.Add("Accept", "text/xml");
+                    }
 
                     // SOAPAction is sent even when it is empty.
                     request.Headers.Add("SOAPAction", soapAction);
@@ -75,7 +78,7 @@ namespace TorneBex
 
                     // ResponseHeadersRead returns once the headers arrive. The body is then read
                     // in full below.
-                    var result = Client.SendAsync(request, HttpCompletionOption.ResponseHeadersRead).Result;
+                    var result = client.SendAsync(request, HttpCompletionOption.ResponseHeadersRead).Result;
 
                     var t = result.Content.ReadAsStringAsync() as Task<string>;
                     string soapResult = t.Result.ToString();

@@ -47,9 +47,8 @@ namespace TxLibrary
                     // empty list is returned.
                     if (srcLine != null && ((dstLine = dstReader.ReadLine()) != null))
                     {
-                        // The marker column is always joined with a comma, whatever the delimiter
-                        // is.
-                        sw.WriteLine(string.Concat(srcLine, ",Matching Result,", dstLine));
+                        // The marker column is joined with the delimiter.
+                        sw.WriteLine(string.Concat(srcLine, delimiter + "Matching Result" + delimiter, dstLine));
                         string[] srcHeaders = srcLine.Split(delimiter);
                         string[] dstHeaders = dstLine.Split(delimiter);
                         int srcLength = srcHeaders.Count();
@@ -171,22 +170,20 @@ namespace TxLibrary
                             else if (dstFields == null) // Destination file does not have any more records, destination records are missed
                             {
                                 result.Add(new CompareResult { SourceLine = srcLine, ResultCode = "MID" });
-                                sw.WriteLine(string.Concat(srcLine, ",MID"));
+                                sw.WriteLine(string.Concat(srcLine, delimiter + "MID"));
                             }
                             else if (srcFields == null) // Source file does not have more records, source records are missed
                             {
                                 result.Add(new CompareResult { DestinationLine = dstLine, ResultCode = "MIS" });
-                                sw.WriteLine(string.Concat(GetEmptyColumns(srcLength), ",MIS,", dstLine));
+                                sw.WriteLine(string.Concat(GetEmptyColumns(srcLength, delimiter), delimiter + "MIS" + delimiter, dstLine));
                             }
 
                             else
                             {
-                                srcKeyvalue = string.Empty;
-                                dstKeyvalue = string.Empty;
-                                // Key columns are joined with no separator, so "ab"+"c" and
-                                // "a"+"bc" give the same key.
-                                sourceKeys.ForEach(k => srcKeyvalue += srcFields[k]);
-                                destKeys.ForEach(k => dstKeyvalue += dstFields[k]);
+                                // Key columns are joined with the delimiter, so "ab"+"c" and
+                                // "a"+"bc" stay apart.
+                                srcKeyvalue = string.Join(delimiter, sourceKeys.Select(k => srcFields[k]));
+                                dstKeyvalue = string.Join(delimiter, destKeys.Select(k => dstFields[k]));
                                 if (srcKeyvalue == dstKeyvalue)
                                 {
                            
@@ -283,12 +280,12 @@ namespace TxLibrary
                                         }
                                         misMatchString = misMatchString.TrimEnd('|');
                                         misMatchString += ")";
-                                        sw.WriteLine(string.Concat(srcLine, ",", misMatchString, ",", dstLine));
+                                        sw.WriteLine(string.Concat(srcLine, delimiter + misMatchString + delimiter, dstLine));
                                     }
                                     else
                                     {
                                         result.Add(new CompareResult { DestinationLine = dstLine, SourceLine = srcLine, ResultCode = "MATCH" });
-                                        sw.WriteLine(string.Concat(srcLine, ",MATCH,", dstLine));
+                                        sw.WriteLine(string.Concat(srcLine, delimiter + "MATCH" + delimiter, dstLine));
                                     }
                                 }
                                 else
@@ -300,7 +297,7 @@ namespace TxLibrary
                                      if (!secondLineContinue && string.Compare(srcKeyvalue, previousKey) > 0)
                                     {
                                         result.Add(new CompareResult { DestinationLine = dstLine, ResultCode = "MIS" });
-                                        sw.WriteLine(string.Concat(GetEmptyColumns(srcLength), ",MIS,", dstLine));
+                                        sw.WriteLine(string.Concat(GetEmptyColumns(srcLength, delimiter), delimiter + "MIS" + delimiter, dstLine));
                                         previousKey = srcKeyvalue;
                                         firstLineContinue = false;
                                         secondLineContinue = true;
@@ -308,12 +305,12 @@ namespace TxLibrary
                                     else if (!secondLineContinue && string.Compare(srcKeyvalue, previousKey) < 0)
                                     {
                                         result.Add(new CompareResult { SourceLine = srcLine, ResultCode = "MID" });
-                                        sw.WriteLine(string.Concat(srcLine, ",MID"));
+                                        sw.WriteLine(string.Concat(srcLine, delimiter + "MID"));
                                     }
                                     else if (!firstLineContinue && string.Compare(dstKeyvalue, previousKey) > 0)
                                     {
                                         result.Add(new CompareResult { SourceLine = srcLine, ResultCode = "MID" });
-                                        sw.WriteLine(string.Concat(srcLine, ",MID"));
+                                        sw.WriteLine(string.Concat(srcLine, delimiter + "MID"));
                                         previousKey = dstKeyvalue;
                                         firstLineContinue = true;
                                         secondLineContinue = false;
@@ -321,7 +318,7 @@ namespace TxLibrary
                                     else if (!firstLineContinue && string.Compare(dstKeyvalue, previousKey) < 0)
                                     {
                                         result.Add(new CompareResult { DestinationLine = dstLine, ResultCode = "MIS" });
-                                        sw.WriteLine(string.Concat(GetEmptyColumns(srcLength), ",MIS,", dstLine));
+                                        sw.WriteLine(string.Concat(GetEmptyColumns(srcLength, delimiter), delimiter + "MIS" + delimiter, dstLine));
 
                                     }
                                     else if (secondLineContinue & firstLineContinue)
@@ -329,7 +326,7 @@ namespace TxLibrary
                                         if (string.Compare(srcKeyvalue, dstKeyvalue) < 0)
                                         {
                                             result.Add(new CompareResult { SourceLine = srcLine, ResultCode = "MID" });
-                                            sw.WriteLine(string.Concat(srcLine, ",MID"));
+                                            sw.WriteLine(string.Concat(srcLine, delimiter + "MID"));
                                             previousKey = dstKeyvalue;
                                             firstLineContinue = true;
                                             secondLineContinue = false;
@@ -337,7 +334,7 @@ namespace TxLibrary
                                         else
                                         {
                                             result.Add(new CompareResult { DestinationLine = dstLine, ResultCode = "MIS" });
-                                            sw.WriteLine(string.Concat(GetEmptyColumns(srcLength), ",MIS,", dstLine));
+                                            sw.WriteLine(string.Concat(GetEmptyColumns(srcLength, delimiter), delimiter + "MIS" + delimiter, dstLine));
                                             previousKey = srcKeyvalue;
                                             firstLineContinue = false;
                                             secondLineContinue = true;
@@ -375,14 +372,14 @@ namespace TxLibrary
         }
         #endregion Wrapping function Comapre
         /// <summary>
-        /// Returns headerCount-1 commas. These fill the source columns of a MIS row, so the marker
-        /// lands in the same column as in other rows. Example: 4 headers give ",,,".
+        /// Returns headerCount-1 delimiters. These fill the source columns of a MIS row, so the
+        /// marker lands in the same column as in other rows. Example: 4 headers give ",,,".
         /// </summary>
-        static string GetEmptyColumns(int headerCount)
+        static string GetEmptyColumns(int headerCount, char delimiter)
         {
             string temp = string.Empty;
             for (int i = 1; i < headerCount; i++)
-                temp += ",";
+                temp += delimiter;
 
             return temp;
         }
@@ -405,14 +402,14 @@ namespace TxLibrary
                     // equality; the combiners are ignored.
                     return (AggregateStrings(srcValues) == AggregateStrings(dstValues));
                 case Constants.DataTypes.Int:
-                    int intSrcValue = AggregateInts(srcValues, srcCombiner);
-                    int intDstValue = AggregateInts(dstValues, dstCombiner);
-                    // -1 marks a parse failure, so a true sum of -1 is also treated as a mismatch.
-                    return (intSrcValue != -1 && intDstValue != -1 && intSrcValue == intDstValue);
+                    int? intSrcValue = AggregateInts(srcValues, srcCombiner);
+                    int? intDstValue = AggregateInts(dstValues, dstCombiner);
+                    // null marks a parse failure, which is a mismatch.
+                    return (intSrcValue.HasValue && intSrcValue == intDstValue);
                 case Constants.DataTypes.Decimal:
-                    decimal decimalSrcValue = AggregateDecimals(srcValues, srcCombiner);
-                    decimal decimalDstValue = AggregateDecimals(dstValues, dstCombiner);
-                    return (decimalSrcValue != decimal.MinusOne && decimalDstValue != decimal.MinusOne && ComparedDecimals(decimalSrcValue, decimalDstValue, precision));
+                    decimal? decimalSrcValue = AggregateDecimals(srcValues, srcCombiner);
+                    decimal? decimalDstValue = AggregateDecimals(dstValues, dstCombiner);
+                    return (decimalSrcValue.HasValue && decimalDstValue.HasValue && ComparedDecimals(decimalSrcValue.Value, decimalDstValue.Value, precision));
                 case Constants.DataTypes.DateTime:
                 case Constants.DataTypes.Time:
                     // Only the first value on each side is used; combiners do not apply to dates.
@@ -423,19 +420,20 @@ namespace TxLibrary
         }
         #region Aggregation Handling
         /// <summary>
-        /// Folds from 0, so Multiply always yields 0 and Divide yields 0 unless a value is 0, which
-        /// throws DivideByZeroException. Subtract gives the negative sum. Any unparsable value
-        /// returns -1. Example: Add over "2","3" gives 5.
+        /// Folds from the first value: Subtract over "119","19" gives 100, Divide by 0 throws
+        /// DivideByZeroException. Any unparsable value returns null. No values give 0.
         /// </summary>
-        public static int AggregateInts(List<string> intStrings, Constants.Combiners combiner)
+        public static int? AggregateInts(List<string> intStrings, Constants.Combiners combiner)
         {
-            int value = 0;
+            int? value = null;
             foreach (string intString in intStrings)
             {
                 int intValue;
                 if (int.TryParse(intString, out intValue))
                 {
-                    switch (combiner)
+                    if (value == null)
+                        value = intValue;
+                    else switch (combiner)
                     {
                         case Constants.Combiners.Add:
                             value += intValue;
@@ -452,24 +450,26 @@ namespace TxLibrary
                     }
                 }
                 else
-                    return -1;
+                    return null;
             }
 
-            return value;
+            return value ?? 0;
         }
         /// <summary>
-        /// Same fold as AggregateInts; decimal.MinusOne signals a parse failure. Parsing uses the
-        /// current culture.
+        /// Same fold as AggregateInts; null signals a parse failure. Parsing uses the current
+        /// culture.
         /// </summary>
-        public static decimal AggregateDecimals(List<string> decimalStrings, Constants.Combiners combiner)
+        public static decimal? AggregateDecimals(List<string> decimalStrings, Constants.Combiners combiner)
         {
-            decimal value = 0.0M;
+            decimal? value = null;
             foreach (string decimalString in decimalStrings)
             {
                 decimal decValue;
                 if (decimal.TryParse(decimalString, out decValue))
                 {
-                    switch (combiner)
+                    if (value == null)
+                        value = decValue;
+                    else switch (combiner)
                     {
                         case Constants.Combiners.Add:
                             value += decValue;
@@ -486,10 +486,10 @@ namespace TxLibrary
                     }
                 }
                 else
-                    return decimal.MinusOne;
+                    return null;
             }
 
-            return value;
+            return value ?? 0.0M;
         }
         public static string AggregateStrings(List<string> strings)
         {

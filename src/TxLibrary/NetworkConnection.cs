@@ -15,8 +15,6 @@ namespace TxLibrary
 
         public NetworkConnection(string networkName, NetworkCredential credentials)
         {
-            _networkName = networkName;
-
             var netResource = new NetResource()
             {
                 Scope = ResourceScope.GlobalNetwork,
@@ -35,6 +33,8 @@ namespace TxLibrary
             {
                 throw new Win32Exception(result, "Error connecting to remote share");
             }
+
+            _networkName = networkName;
         }
 
         ~NetworkConnection()
@@ -50,7 +50,9 @@ namespace TxLibrary
 
         protected virtual void Dispose(bool disposing)
         {
-            WNetCancelConnection2(_networkName, 0, true);
+            // Only a connection that was made is cancelled.
+            if (_networkName != null)
+                WNetCancelConnection2(_networkName, 0, true);
         }
 
         [DllImport("mpr.dll")]

@@ -63,11 +63,16 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void AppCanvasUpdate_RefusesAnEmptyRequestAndKeepsTheStoredCanvas()
+        public void AppCanvasUpdate_RefusesAnEmptyOrUnknownTypeRequestAndKeepsTheStoredCanvas()
         {
             UpdateTwoApplications();
             var reply = _host.Call("AppCanvas", "AppCanvasUpdate", "<AppCanvasUpdateRequest xmlns=\"http://privifen.com/TxAgnostic\" />");
-            Assert.Equal("SFM_GENERAL_ERROR", reply.Value("BehaviorTag"));
+            Assert.Equal(("SFM_GENERAL_ERROR", "false"), (reply.Value("BehaviorTag"), reply.Value("AppCanvasUpdateResponseResult")));
+            Assert.Equal(new[] { "ac_balance@ac_mobile", "ac_transfer@ac_web" }, StoredActivities());
+
+            // An activity of an unknown type fails after the old canvas was cleared: all of it rolls back.
+            Assert.Equal("SFM_GENERAL_ERROR", Update(Application("ac_kiosk", 701, "ac_soap"), Activity("ac_transfer", "ac_kiosk", "ac_soap").Replace("act_pay", "act_unknown")));
+            Assert.Equal(new[] { "ac_mobile", "ac_web" }, Stored(c => c.Applications.Select(a => a.Tag)));
             Assert.Equal(new[] { "ac_balance@ac_mobile", "ac_transfer@ac_web" }, StoredActivities());
         }
 

@@ -105,9 +105,9 @@ namespace Backend.Tests
         public void RestAndSoapClients_CallLocalEndpoint()
         {
             var requests = new List<(string Method, string Path, string Body, string SoapAction, string ContentType)>();
-            using var server = Serve(requests, request => request.Url.AbsolutePath.EndsWith("Soap.svc")
+            using var server = Serve(requests, context => context.Request.Url.AbsolutePath.EndsWith("Soap.svc")
                 ? "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body><PingResponse>pong</PingResponse></soapenv:Body></soapenv:Envelope>"
-                : "{\"Name\":\"" + request.HttpMethod + "\"}", out var url);
+                : "{\"Name\":\"" + context.Request.HttpMethod + "\"}", out var url);
 
             Assert.Equal("POST", Services.RESTClient.Post<Item>(new { Name = "posted" }, url + "Create").Name);
             Assert.Equal("{\"Name\":\"GET\"}", RESTClient.Get(url + "Read"));
@@ -121,6 +121,42 @@ namespace Backend.Tests
             Assert.Equal(("POST", "/core/Helper", "{\"Name\":\"helper\"}", "application/json"), (requests[3].Method, requests[3].Path, requests[3].Body, requests[3].ContentType));
             Assert.Equal("urn:Ping", requests[4].SoapAction);
             Assert.Contains("<soapenv:Header /><soapenv:Body><Ping>ping</Ping></soapenv:Body>", requests[4].Body);
+        }
+
+        [Fact]
+        public void RestClient_ConcurrentCallsKeepTheirOwnToken()
+        {
+            using var server = Serve(new List<(string, string, string, string, string)>(), context => "{\"Name\":\"" + context.Request.Headers["Authorization"] + "\"}", out var url);
+            using var start = new Barrier(8);
+
+            var calls = Enumerable.Range(0, 8).Select(i => Task.Run(() =>
+            {
+                start.SignalAndWait();
+                return Services.RESTClient.Post<Item>(new { Name = i }, url + "Token", TimeSpan.FromSeconds(20), accessToken: "T" + i).Name;
+            })).ToArray();
+
+            Assert.Equal(Enumerable.Range(0, 8).Select(i => "Bearer T" + i), Task.WhenAll(calls).Result);
+        }
+
+        [Fact]
+        public void SoapClient_CredentialsServeTheirOwnCallOnly()
+        {
+            var seen = new List<(string Authorization, string Accept)>();
+            using var server = Serve(new List<(string, string, string, string, string)>(), context =>
+            {
+                seen.Add((context.Request.Headers["Authorization"], context.Request.Headers["Accept"]));
+                if (context.Request.Headers["Authorization"] != null)
+                    return "<ok/>";
+                context.Response.StatusCode = 401;
+                context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"core\"");
+                return "<denied/>";
+            }, out var url);
+
+            Assert.Equal("<ok/>", Services.SOAPClient.Send(url + "Secure.svc", "<soapenv:Body />", httpUsername: "core_user", httpPassword: "core_secret"));
+            Assert.Equal("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("core_user:core_secret")), seen.Last().Authorization);
+
+            Assert.Equal("<denied/>", Services.SOAPClient.Send(url + "Open.svc", "<soapenv:Body />"));
+            Assert.Equal((null, "text/xml"), seen.Last());
         }
 
         [Fact]
@@ -140,9 +176,9 @@ namespace Backend.Tests
         }
 
         /// <summary>
-        /// Answers every request on a free 127.0.0.1 port under /core/ with reply(request), recording it.
+        /// Answers every request on a free 127.0.0.1 port under /core/ with reply(context), recording it.
         /// </summary>
-        static HttpListener Serve(List<(string, string, string, string, string)> requests, Func<HttpListenerRequest, string> reply, out string url)
+        static HttpListener Serve(List<(string, string, string, string, string)> requests, Func<HttpListenerContext, string> reply, out string url)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -160,7 +196,7 @@ namespace Backend.Tests
                     var body = new StreamReader(context.Request.InputStream).ReadToEnd();
                     lock (requests)
                         requests.Add((context.Request.HttpMethod, context.Request.Url.AbsolutePath, body, context.Request.Headers["SOAPAction"], context.Request.ContentType));
-                    var bytes = Encoding.UTF8.GetBytes(reply(context.Request));
+                    var bytes = Encoding.UTF8.GetBytes(reply(context));
                     context.Response.OutputStream.Write(bytes);
                     context.Response.Close();
                 }

@@ -69,6 +69,71 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void CSVCompare_CombinersFoldFromTheFirstValueAndMinusOneIsAValue()
+        {
+            var fields = new List<FileField>
+            {
+                new FileField
+                {
+                    SourceHeaders = new List<Header> { new Header { ColumnName = "Gross", Sequence = 1 }, new Header { ColumnName = "Tax", Sequence = 2 } },
+                    DestinationHeaders = new List<Header> { new Header { ColumnName = "Net" } },
+                    SourceCombiner = Constants.Combiners.Subtract,
+                    Datatype = Constants.DataTypes.Int
+                },
+                new FileField
+                {
+                    SourceHeaders = new List<Header> { new Header { ColumnName = "Qty", Sequence = 1 }, new Header { ColumnName = "Price", Sequence = 2 } },
+                    DestinationHeaders = new List<Header> { new Header { ColumnName = "Total" } },
+                    SourceCombiner = Constants.Combiners.Multiply,
+                    Datatype = Constants.DataTypes.Decimal
+                }
+            };
+
+            var result = Compare("lib_fold",
+                new[] { "Id,Gross,Tax,Qty,Price", "1,119,19,2,2.5", "2,-1,0,-1,1", "3,x,1,1,1" },
+                new[] { "Id,Net,Total", "1,100,5.0", "2,-1,-1.00", "3,-1,1" }, fields);
+
+            // Row 3: a value that does not parse never equals one that does.
+            Assert.Equal(new[] { "MATCH", "MATCH", "MISMATCH" }, result.Select(r => r.ResultCode));
+            Assert.Equal("Gross", result[2].MisMatches.Single().SrcMisMatchFields[0].ColumnName);
+        }
+
+        [Fact]
+        public void CSVCompare_KeysAndResultColumnsAreJoinedWithTheDelimiter()
+        {
+            var srcPath = Path.Combine(Dir, "lib_delim_src.csv");
+            var dstPath = Path.Combine(Dir, "lib_delim_dst.csv");
+            var resultPath = Path.Combine(Dir, "lib_delim_result.csv");
+            File.WriteAllLines(srcPath, new[] { "A;B;Amount", "1;23;50", "2;1;7" });
+            File.WriteAllLines(dstPath, new[] { "A;B;Amount", "12;3;50", "2;1;8" });
+            var keys = new List<string> { "A", "B" };
+
+            var result = ComparingUtils.CSVCompare(srcPath, dstPath, keys, keys, AmountField(), resultPath, ';');
+
+            // Keys (1, 23) and (12, 3) are different rows.
+            Assert.Equal(new[] { "MID", "MIS", "MISMATCH" }, result.Select(r => r.ResultCode));
+            Assert.Equal(new[]
+            {
+                "A;B;Amount;Matching Result;A;B;Amount",
+                "1;23;50;MID",
+                ";;;MIS;12;3;50",
+                "2;1;7;MISMATCH(2;2;7;8);2;1;8"
+            }, File.ReadAllLines(resultPath));
+        }
+
+        [Fact]
+        public void CSVCompare_ShareThatCannotBeMappedThrowsAndLeavesNothingToCancel()
+        {
+            File.WriteAllLines(Path.Combine(Dir, "lib_share.csv"), new[] { "Id,Amount", "1,10" });
+
+            // No mpr.dll here: the connection is never made, and its finalizer must not try to cancel it.
+            Assert.Throws<DllNotFoundException>(() => ComparingUtils.CSVCompare(Path.Combine(Dir, "lib_share.csv"), Path.Combine(Dir, "lib_share.csv"),
+                new List<string> { "Id" }, new List<string> { "Id" }, AmountField(), Path.Combine(Dir, "lib_share_result.csv"), @"\\files\share", "user", "secret"));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
+        [Fact]
         public void DupeCheck_ScoresEqualNearAndDifferentNames()
         {
             var dupeCheck = new DupeCheckUtils();

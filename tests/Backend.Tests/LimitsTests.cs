@@ -120,6 +120,10 @@ namespace Backend.Tests
             Assert.Equal("250", reply.Value("Consumption"));
             Assert.Equal("1", reply.Value("HitCount"));
 
+            // Without Periodicities, each periodicity of the node answers (here DAILY alone).
+            reply = _host.Call("GetMetricData", $"<GetMetricDataRequest {Ns}><LanguageCode>en</LanguageCode><MetricDefinitionTag>TRANSFER_AMOUNT</MetricDefinitionTag><NodeTag>N8</NodeTag></GetMetricDataRequest>");
+            Assert.Equal(("SFM_SUCCESS", "250"), (reply.Value("BehaviorTag"), reply.Value("Consumption")));
+
             // Offset -1 is the last archived period; there is no period after the current one.
             TestDatabase.Execute(LimitsHost.Connection, @"INSERT INTO ""NodeLimitArchives"" (""NodeLimitId"",""LimitValue"",""Consumption"",""StartOfPeriod"",""EndOfPeriod"",""LastSysEventId"")
                 SELECT ""Id"", 1000, 90, now() - interval '2 days', now() - interval '1 day', '' FROM ""NodeLimits"" WHERE ""NodeId"" = 8 AND ""LimitPeriodicityId"" = 1");

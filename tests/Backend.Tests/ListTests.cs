@@ -98,7 +98,8 @@ namespace Backend.Tests
             var item = GetListById(list).All("ListItemsDto").Single().Elements().First().Value;
             var change = "<Id>{0}</Id><StatusFrom>Enabled</StatusFrom><StatusTo>Disabled</StatusTo>";
 
-            Assert.Equal("SFM_SUCCESS", Call("ChangeListStatus", "ChangeStatusRequest", string.Format(change, list)).Value("BehaviorTag"));
+            var changed = Call("ChangeListStatus", "ChangeStatusRequest", string.Format(change, list));
+            Assert.Equal(("SFM_SUCCESS", "true"), (changed.Value("BehaviorTag"), changed.Value("StatusChangeResult")));
             Assert.Equal("SFM_STATUS_FROM_MISMATCH", Call("ChangeListStatus", "ChangeStatusRequest", string.Format(change, list)).Value("BehaviorTag"));
             Assert.Equal("SFM_SUCCESS", Call("ChangeListItemStatus", "ChangeStatusRequest", string.Format(change, item)).Value("BehaviorTag"));
 
@@ -113,7 +114,7 @@ namespace Backend.Tests
             CreateList("LSTT_CACHE_B", $"<ListItemsDto>{Item("V", "T")}</ListItemsDto>");
             Assert.DoesNotContain("LSTT_CACHE_B", Services.Cache.Get<List<ListsDto>>("Lists").Select(l => l.Tag));
 
-            Assert.Equal("true", Call("ReloadListCache", "ReloadListCacheRequest", "").Value("Result"));
+            Assert.Equal("true", Call("ReloadListCache", "ReloadListCacheRequest", "").Value("ReloadListCacheResult"));
             Assert.Contains("LSTT_CACHE_B", Services.Cache.Get<List<ListsDto>>("Lists").Select(l => l.Tag));
 
             // In process, GetList answers from the cache in the caller's language.

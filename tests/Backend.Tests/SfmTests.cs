@@ -26,14 +26,14 @@ namespace Backend.Tests
             $"<{type}Dto><LanguageCode>fr</LanguageCode><{field}>fr {text}</{field}></{type}Dto></{type}>";
 
         private string CreateMajor(string tag, string message) =>
-            Call("CreateMajorMajor", $"<CreateMajorRequest {Ns}><MajorObj><Tag>{tag}</Tag>{Details("MajorRetCodeDetails", "Message", message)}</MajorObj></CreateMajorRequest>").Value("Id");
+            Call("CreateMajorMajor", $"<CreateMajorRequest {Ns}><MajorObj><Tag>{tag}</Tag>{Details("MajorRetCodeDetails", "Message", message)}</MajorObj></CreateMajorRequest>").Value("MajorId");
 
         private string CreateAction(string tag) =>
-            Call("CreateAction", $"<CreateActionRequest {Ns}><ActionObj><Tag>{tag}</Tag>{Details("ActionCodeDetails", "Name", tag)}</ActionObj></CreateActionRequest>").Value("Id");
+            Call("CreateAction", $"<CreateActionRequest {Ns}><ActionObj><Tag>{tag}</Tag>{Details("ActionCodeDetails", "Name", tag)}</ActionObj></CreateActionRequest>").Value("ActionIdResult");
 
         private string CreateMinor(string tag, string message, params string[] actionIds) =>
             Call("AddMinor", $"<CreateMinorRequest {Ns}><Minor><Tag>{tag}</Tag>{Details("MinorRetCodeDetails", "Message", message)}</Minor>" +
-                $"<ActionIdsList>{string.Concat(actionIds.Select(id => $"<int>{id}</int>"))}</ActionIdsList></CreateMinorRequest>").Value("Id");
+                $"<ActionIdsList>{string.Concat(actionIds.Select(id => $"<int>{id}</int>"))}</ActionIdsList></CreateMinorRequest>").Value("MinorIdResult");
 
         /// <summary>The items of a list reply whose Tag starts with the prefix (the tests share one database).</summary>
         private static List<System.Xml.Linq.XElement> Items(Soap.Reply reply, string item, string prefix) =>
@@ -54,14 +54,14 @@ namespace Backend.Tests
             Assert.Equal(new[] { "en", "fr" }, Call("GetMajorById", $"<GetMajorByIdRequest {Ns}><Id>{a}</Id></GetMajorByIdRequest>").All("LanguageCode").Select(e => e.Value));
 
             var update = $"<UpdateMajorRequest {Ns}><MajorObj><Id>{{0}}</Id><Tag>SFMT_MAJ_B2</Tag><MajorRetCodeDetails><MajorRetCodeDetailsDto><LanguageCode>en</LanguageCode><Message>Refused</Message></MajorRetCodeDetailsDto></MajorRetCodeDetails></MajorObj></UpdateMajorRequest>";
-            Assert.Equal("true", Call("UpdateMajor", string.Format(update, b)).Value("Result"));
-            Assert.Equal("false", Call("UpdateMajor", string.Format(update, 9999)).Value("Result"));
+            Assert.Equal("true", Call("UpdateMajor", string.Format(update, b)).Value("UpdateMajorResult"));
+            Assert.Equal("false", Call("UpdateMajor", string.Format(update, 9999)).Value("UpdateMajorResult"));
             var updated = Call("GetMajorById", $"<GetMajorByIdRequest {Ns}><Id>{b}</Id><LanguageCode>en</LanguageCode></GetMajorByIdRequest>");
             Assert.Equal("SFMT_MAJ_B2", updated.Value("Tag"));
             Assert.Equal("Refused", updated.Value("Message"));
 
-            Assert.Equal("true", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{b}</Id></DeleteMajorRequest>").Value("Result"));
-            Assert.Equal("false", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{b}</Id></DeleteMajorRequest>").Value("Result"));
+            Assert.Equal("true", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{b}</Id></DeleteMajorRequest>").Value("DeleteMajorResult"));
+            Assert.Equal("false", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{b}</Id></DeleteMajorRequest>").Value("DeleteMajorResult"));
             Assert.Null(Call("GetMajorById", $"<GetMajorByIdRequest {Ns}><Id>{b}</Id></GetMajorByIdRequest>").Value("Tag"));
         }
 
@@ -78,22 +78,22 @@ namespace Backend.Tests
             Assert.Equal(new[] { "en", "en", "en" }, minor.All("LanguageCode").Select(e => e.Value));
             Assert.Equal(new[] { "SFMT_MIN_AMOUNT", "SFMT_MIN_ACCOUNT" }, Values(Items(Call("GetAllMinors", $"<GetAllMinorsRequest {Ns}/>"), "MinorRetCodesDto", "SFMT_MIN_"), "Tag").Where(t => t.StartsWith("SFMT_MIN_")));
 
-            Assert.Equal("true", Call("UpdateMinor", $"<UpdateMinorRequest {Ns}><Minor><Id>{account}</Id><Tag>SFMT_MIN_CLOSED</Tag></Minor><ActionIdsList><int>{retry}</int></ActionIdsList></UpdateMinorRequest>").Value("Result"));
+            Assert.Equal("true", Call("UpdateMinor", $"<UpdateMinorRequest {Ns}><Minor><Id>{account}</Id><Tag>SFMT_MIN_CLOSED</Tag></Minor><ActionIdsList><int>{retry}</int></ActionIdsList></UpdateMinorRequest>").Value("UpdateMinorResult"));
             Assert.Equal(new[] { "SFMT_MIN_CLOSED", "SFMT_ACT_RETRY" }, Call("GetMinorById", $"<GetMinorByIdRequest {Ns}><Id>{account}</Id></GetMinorByIdRequest>").All("Tag").Select(e => e.Value));
-            Assert.Equal("false", Call("UpdateMinor", $"<UpdateMinorRequest {Ns}><Minor><Id>9999</Id><Tag>X</Tag></Minor></UpdateMinorRequest>").Value("Result"));
+            Assert.Equal("false", Call("UpdateMinor", $"<UpdateMinorRequest {Ns}><Minor><Id>9999</Id><Tag>X</Tag></Minor></UpdateMinorRequest>").Value("UpdateMinorResult"));
 
             Assert.Equal("fr SFMT_ACT_CALL", Call("GetActionById", $"<GetActionByIdRequest {Ns}><Id>{call}</Id><LanguageCode>fr</LanguageCode></GetActionByIdRequest>").Value("Name"));
             Assert.Null(Call("GetActionById", $"<GetActionByIdRequest {Ns}><Id>9999</Id></GetActionByIdRequest>").Value("Tag"));
-            Assert.Equal("true", Call("UpdateAction", $"<UpdateActionRequest {Ns}><ActionObj><Id>{call}</Id><Tag>SFMT_ACT_CALL_US</Tag><ActionCodeDetails><ActionCodeDetailsDto><LanguageCode>fr</LanguageCode><Name>Appelez-nous</Name></ActionCodeDetailsDto></ActionCodeDetails></ActionObj></UpdateActionRequest>").Value("Result"));
+            Assert.Equal("true", Call("UpdateAction", $"<UpdateActionRequest {Ns}><ActionObj><Id>{call}</Id><Tag>SFMT_ACT_CALL_US</Tag><ActionCodeDetails><ActionCodeDetailsDto><LanguageCode>fr</LanguageCode><Name>Appelez-nous</Name></ActionCodeDetailsDto></ActionCodeDetails></ActionObj></UpdateActionRequest>").Value("UpdateActionResult"));
             var actions = Items(Call("GetAllActions", $"<GetAllActionsRequest {Ns}><LanguageCode>fr</LanguageCode></GetAllActionsRequest>"), "ActionCodesDto", "SFMT_ACT_");
             Assert.Equal(new[] { "SFMT_ACT_RETRY", "SFMT_ACT_CALL_US" }, Values(actions, "Tag"));
             Assert.Equal(new[] { "fr SFMT_ACT_RETRY", "Appelez-nous" }, Values(actions, "Name"));
 
-            Assert.Equal("true", Call("DeleteAction", $"<DeleteActionRequest {Ns}><Id>{call}</Id></DeleteActionRequest>").Value("Result"));
-            Assert.Equal("false", Call("DeleteAction", $"<DeleteActionRequest {Ns}><Id>{call}</Id></DeleteActionRequest>").Value("Result"));
+            Assert.Equal("true", Call("DeleteAction", $"<DeleteActionRequest {Ns}><Id>{call}</Id></DeleteActionRequest>").Value("DeleteActionResult"));
+            Assert.Equal("false", Call("DeleteAction", $"<DeleteActionRequest {Ns}><Id>{call}</Id></DeleteActionRequest>").Value("DeleteActionResult"));
             Assert.Equal(new[] { "SFMT_MIN_AMOUNT", "SFMT_ACT_RETRY" }, Call("GetMinorById", $"<GetMinorByIdRequest {Ns}><Id>{amount}</Id></GetMinorByIdRequest>").All("Tag").Select(e => e.Value));
-            Assert.Equal("true", Call("DeleteMinor", $"<DeleteMinorRequest {Ns}><Id>{amount}</Id></DeleteMinorRequest>").Value("Result"));
-            Assert.Equal("false", Call("DeleteMinor", $"<DeleteMinorRequest {Ns}><Id>{amount}</Id></DeleteMinorRequest>").Value("Result"));
+            Assert.Equal("true", Call("DeleteMinor", $"<DeleteMinorRequest {Ns}><Id>{amount}</Id></DeleteMinorRequest>").Value("DeleteMinorResult"));
+            Assert.Equal("false", Call("DeleteMinor", $"<DeleteMinorRequest {Ns}><Id>{amount}</Id></DeleteMinorRequest>").Value("DeleteMinorResult"));
             Assert.Equal(new[] { "SFMT_MIN_CLOSED" }, Items(Call("GetAllMinors", $"<GetAllMinorsRequest {Ns}/>"), "MinorRetCodesDto", "SFMT_MIN_").Select(e => e.Elements().First(x => x.Name.LocalName == "Tag").Value));
         }
 
@@ -106,14 +106,14 @@ namespace Backend.Tests
             var account = CreateMinor("SFMT_S_ACCOUNT", "Account {0}");
             var create = $"<CreateSfmRequest {Ns}><Sfm><Constant>{{0}}</Constant><MajorRetCodeId>{{1}}</MajorRetCodeId><BackendId>7</BackendId><BackendTag>BE7</BackendTag></Sfm>" +
                 "<RefreshCache>{2}</RefreshCache><MinorsIds><int>" + amount + "</int><int>" + account + "</int></MinorsIds></CreateSfmRequest>";
-            var first = Call("CreateSfm", string.Format(create, "SFMT_OVER", major, "true")).Value("Id");
-            var second = Call("CreateSfm", string.Format(create, "SFMT_OTHER", major, "false")).Value("Id");
-            Assert.Equal("", Call("CreateSfm", string.Format(create, "SFMT_NO_MAJOR", 9999, "false")).Value("Id"));
+            var first = Call("CreateSfm", string.Format(create, "SFMT_OVER", major, "true")).Value("SfmIdResult");
+            var second = Call("CreateSfm", string.Format(create, "SFMT_OTHER", major, "false")).Value("SfmIdResult");
+            Assert.Equal("", Call("CreateSfm", string.Format(create, "SFMT_NO_MAJOR", 9999, "false")).Value("SfmIdResult"));
 
             // The second SFM was written without refreshing the cache: only the database read shows it.
             Assert.Equal(new[] { "SFMT_OVER" }, Call("GetAllSfms", $"<GetAllSfmsRequest {Ns}><FromCache>true</FromCache></GetAllSfmsRequest>").All("Constant").Select(e => e.Value));
             Assert.Equal(new[] { "SFMT_OVER", "SFMT_OTHER" }, Call("GetAllSfms", $"<GetAllSfmsRequest {Ns}/>").All("Constant").Select(e => e.Value));
-            Assert.Equal("true", Call("SfmRefreshCache", $"<SfmRefreshCacheRequest {Ns}/>").Value("Result"));
+            Assert.Equal("true", Call("SfmRefreshCache", $"<SfmRefreshCacheRequest {Ns}/>").Value("SfmRefreshCacheSuccessIndicatorResult"));
             Assert.Equal(new[] { "SFMT_OVER", "SFMT_OTHER" }, Services.Cache.Get<List<TxAgnostic.DAL.Sfm>>(SfmDal.SfmsCacheKey).Select(e => e.Constant));
 
             var byId = Call("GetSfmById", $"<GetSfmByIdRequest {Ns}><Id>{second}</Id><LanguageCode>fr</LanguageCode></GetSfmByIdRequest>");
@@ -131,13 +131,16 @@ namespace Backend.Tests
             Assert.Equal(new[] { "SFMT_S_AMOUNT", "SFMT_S_ACCOUNT" }, basic.All("MinorTags").Single().Elements().Select(e => e.Value));
             Assert.Equal(new[] { "500", "300" }, basic.All("ParameterValue").Select(e => e.Value));
 
-            Assert.Equal("true", Call("UpdateSfm", $"<UpdateSfmRequest {Ns}><Sfm><Id>{second}</Id><Constant>SFMT_OTHER2</Constant><MajorRetCodeId>{major}</MajorRetCodeId></Sfm><RefreshCache>true</RefreshCache><MinorsIds><int>{account}</int></MinorsIds></UpdateSfmRequest>").Value("Result"));
+            // MethodId is not on the wire: an update keeps the stored one.
+            TestDatabase.Execute(AgnosticHost.Connection, "UPDATE \"Sfm\" SET \"MethodId\"=42 WHERE \"Id\"=@id", new Npgsql.NpgsqlParameter("id", int.Parse(second)));
+            Assert.Equal("true", Call("UpdateSfm", $"<UpdateSfmRequest {Ns}><Sfm><Id>{second}</Id><Constant>SFMT_OTHER2</Constant><MajorRetCodeId>{major}</MajorRetCodeId></Sfm><RefreshCache>true</RefreshCache><MinorsIds><int>{account}</int></MinorsIds></UpdateSfmRequest>").Value("UpdateSfmResult"));
+            Assert.Equal(42, TestDatabase.Execute(AgnosticHost.Connection, "SELECT \"MethodId\" FROM \"Sfm\" WHERE \"Id\"=@id", new Npgsql.NpgsqlParameter("id", int.Parse(second))));
             Assert.Equal(new[] { "SFMT_S_MAJ", "SFMT_S_ACCOUNT" }, Call("GetSfmByTag", $"<GetSfmByTagRequest {Ns}><Tag>SFMT_OTHER2</Tag></GetSfmByTagRequest>").All("Tag").Select(e => e.Value));
             // A major stays while an SFM uses it.
-            Assert.Equal("false", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{major}</Id></DeleteMajorRequest>").Value("Result"));
+            Assert.Equal("false", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{major}</Id></DeleteMajorRequest>").Value("DeleteMajorResult"));
 
-            Assert.Equal("true", Call("DeleteSfm", $"<DeleteSfmRequest {Ns}><Id>{first}</Id><RefreshCache>true</RefreshCache></DeleteSfmRequest>").Value("Result"));
-            Assert.Equal("false", Call("DeleteSfm", $"<DeleteSfmRequest {Ns}><Id>{first}</Id></DeleteSfmRequest>").Value("Result"));
+            Assert.Equal("true", Call("DeleteSfm", $"<DeleteSfmRequest {Ns}><Id>{first}</Id><RefreshCache>true</RefreshCache></DeleteSfmRequest>").Value("DeleteSFMResult"));
+            Assert.Equal("false", Call("DeleteSfm", $"<DeleteSfmRequest {Ns}><Id>{first}</Id></DeleteSfmRequest>").Value("DeleteSFMResult"));
             Assert.Equal(new[] { "SFMT_OTHER2" }, Call("GetAllSfms", $"<GetAllSfmsRequest {Ns}><FromCache>true</FromCache></GetAllSfmsRequest>").All("Constant").Select(e => e.Value));
         }
     }

@@ -25,8 +25,8 @@ namespace Backend.Tests
         private static List<string> Texts(IEnumerable<System.Xml.Linq.XElement> items, string name) =>
             items.Select(e => e.Elements().First(x => x.Name.LocalName == name).Value).ToList();
 
-        /// <summary>The top-level items of a list reply.</summary>
-        private static List<System.Xml.Linq.XElement> Items(Soap.Reply reply) => reply.All("Result")[0].Elements().ToList();
+        /// <summary>The top-level items of a list reply, under the element its contract names ({action}Result).</summary>
+        private static List<System.Xml.Linq.XElement> Items(Soap.Reply reply, string action) => reply.All(action + "Result")[0].Elements().ToList();
 
         /// <summary>Inserts the object {p}Obj with statuses {p}P, {p}A, {p}C (details in en and fr),
         /// and, when withActivity, the activity {p}Act over them with its moves.</summary>
@@ -54,18 +54,18 @@ namespace Backend.Tests
             Seed("STO", true);
             var database = $"<Context>{new Npgsql.NpgsqlConnectionStringBuilder(AgnosticHost.Connection).Database}</Context>";
 
-            var objects = Items(Call("GetObjects", "GetObjectsRequest", database)).Where(e => e.ToString().Contains("STOObj")).ToList();
+            var objects = Items(Call("GetObjects", "GetObjectsRequest", database), "GetObjects").Where(e => e.ToString().Contains("STOObj")).ToList();
             Assert.Equal(new[] { "STOObj", "STOObj2" }, Texts(objects, "Tag"));
             Assert.Equal("SFM_GENERAL_ERROR", Call("GetObjects", "GetObjectsRequest", "<Context>no_such_database</Context>").Value("BehaviorTag"));
 
             var objectId = Texts(objects, "Id")[0];
-            Assert.Equal(new[] { "STOP", "STOA", "STOC" }, Texts(Items(Call("GetTxStatuses", "GetTxStatusesRequest", $"<ObjectId>{objectId}</ObjectId>{database}")), "Tag"));
-            Assert.Empty(Items(Call("GetTxStatuses", "GetTxStatusesRequest", "<ObjectId>99999</ObjectId>")));
+            Assert.Equal(new[] { "STOP", "STOA", "STOC" }, Texts(Items(Call("GetTxStatuses", "GetTxStatusesRequest", $"<ObjectId>{objectId}</ObjectId>{database}"), "GetTxStatuses"), "Tag"));
+            Assert.Empty(Items(Call("GetTxStatuses", "GetTxStatusesRequest", "<ObjectId>99999</ObjectId>"), "GetTxStatuses"));
 
-            Assert.Equal(new[] { "STOP", "STOA", "STOC" }, Texts(Items(Call("GetStatusesByActivityObject", "GetStatusesByActivityObjectRequest", $"<ObjectId>{objectId}</ObjectId><ActivityTag>STOAct</ActivityTag>")), "Tag"));
-            Assert.Empty(Items(Call("GetStatusesByActivityObject", "GetStatusesByActivityObjectRequest", $"<ObjectId>{objectId}</ObjectId><ActivityTag>OtherAct</ActivityTag>")));
+            Assert.Equal(new[] { "STOP", "STOA", "STOC" }, Texts(Items(Call("GetStatusesByActivityObject", "GetStatusesByActivityObjectRequest", $"<ObjectId>{objectId}</ObjectId><ActivityTag>STOAct</ActivityTag>"), "GetStatusesByActivityObject"), "Tag"));
+            Assert.Empty(Items(Call("GetStatusesByActivityObject", "GetStatusesByActivityObjectRequest", $"<ObjectId>{objectId}</ObjectId><ActivityTag>OtherAct</ActivityTag>"), "GetStatusesByActivityObject"));
 
-            var settings = Items(Call("GetStatusesSettings", "GetStatusesSettingsRequest", "<ObjectTag>STOObj</ObjectTag><ActivityTag>STOAct</ActivityTag><LanguageCode>fr</LanguageCode>"));
+            var settings = Items(Call("GetStatusesSettings", "GetStatusesSettingsRequest", "<ObjectTag>STOObj</ObjectTag><ActivityTag>STOAct</ActivityTag><LanguageCode>fr</LanguageCode>"), "GetStatusesSettings");
             Assert.Equal(new[] { "STOP", "STOA", "STOC" }, Texts(settings, "Name"));
             Assert.Equal(new[] { "fr P", "fr A", "fr C" }, Texts(settings, "ShortName"));
             Assert.Equal(new[] { "STOA", "STOC" }, Texts(settings[0].Elements().Last().Elements(), "Name"));
@@ -75,17 +75,17 @@ namespace Backend.Tests
         public void ActivityObjectStatuses_AddReadEditRemove()
         {
             Seed("STA", false);
-            var statuses = Items(Call("GetTxStatuses", "GetTxStatusesRequest", ""));
+            var statuses = Items(Call("GetTxStatuses", "GetTxStatusesRequest", ""), "GetTxStatuses");
             string StatusId(string tag) => statuses.First(e => e.ToString().Contains($"<Tag>{tag}</Tag>")).Elements().First().Value;
             string Obj(string status, string next = "") =>
                 $"<ActionObj><ActivityTag>STAAct</ActivityTag><Context>Limits</Context><ScenarioTag>Default</ScenarioTag><StatusId>{StatusId(status)}</StatusId><IsValid>true</IsValid>{next}</ActionObj>";
-            List<System.Xml.Linq.XElement> Mine() => Items(Call("GetActivityObjectStatuses", "GetActivityObjectStatusesRequest", "")).Where(e => e.ToString().Contains("STAAct")).ToList();
+            List<System.Xml.Linq.XElement> Mine() => Items(Call("GetActivityObjectStatuses", "GetActivityObjectStatusesRequest", ""), "GetActivityObjectStatuses").Where(e => e.ToString().Contains("STAAct")).ToList();
 
-            Assert.Equal("true", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", Obj("STAA")).Value("Result"));
-            Assert.Equal("true", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", Obj("STAC")).Value("Result"));
+            Assert.Equal("true", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", Obj("STAA")).Value("AddActivityObjectStatusesResult"));
+            Assert.Equal("true", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", Obj("STAC")).Value("AddActivityObjectStatusesResult"));
             var ids = Texts(Mine(), "Id");
-            var next = $"<ActivityObjectStatuses1><ActivityObjectStatusesDto><Id>{ids[0]}</Id></ActivityObjectStatusesDto><ActivityObjectStatusesDto><Id>{ids[1]}</Id></ActivityObjectStatusesDto></ActivityObjectStatuses1>";
-            Assert.Equal("true", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", Obj("STAP", next)).Value("Result"));
+            var next = $"<NextStatuses><ActivityObjectStatusesDto><Id>{ids[0]}</Id></ActivityObjectStatusesDto><ActivityObjectStatusesDto><Id>{ids[1]}</Id></ActivityObjectStatusesDto></NextStatuses>";
+            Assert.Equal("true", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", Obj("STAP", next)).Value("AddActivityObjectStatusesResult"));
             Assert.Equal("SFM_GENERAL_ERROR", Call("AddActivityObjectStatuses", "AddActivityObjectStatusesRequest", "").Value("BehaviorTag"));
 
             var start = Mine().Single(e => e.ToString().Contains("<Tag>STAP</Tag>"));
@@ -93,18 +93,22 @@ namespace Backend.Tests
             Assert.Equal(ids.Order(), start.Descendants().Where(e => e.Name.LocalName == "ActivityObjectStatusesDto").Select(e => e.Elements().First().Value).Order());
             var byId = Call("GetActivityObjectStatusesById", "GetActivityObjectStatusesByIdRequest", $"<Id>{startId}</Id>");
             Assert.Equal("STAP", byId.Value("Tag"));
-            Assert.Null(Call("GetActivityObjectStatusesById", "GetActivityObjectStatusesByIdRequest", "<Id>99999</Id>").Value("Result"));
+            Assert.Null(Call("GetActivityObjectStatusesById", "GetActivityObjectStatusesByIdRequest", "<Id>99999</Id>").Value("GetActivityObjectStatusesByIdResult"));
 
-            var onlyA = $"<ActivityObjectStatuses1><ActivityObjectStatusesDto><Id>{ids[0]}</Id></ActivityObjectStatusesDto></ActivityObjectStatuses1>";
-            Assert.Equal("true", Call("EditActivityObjectStatuses", "EditActivityObjectStatusesRequest", Obj("STAP", onlyA).Replace("<ActionObj>", $"<ActionObj><Id>{startId}</Id>").Replace("Default", "Retail")).Value("Result"));
-            Assert.Equal("false", Call("EditActivityObjectStatuses", "EditActivityObjectStatusesRequest", Obj("STAP").Replace("<ActionObj>", "<ActionObj><Id>99999</Id>")).Value("Result"));
-            Assert.Equal("true", Call("EditActivityObjectValidation", "EditActivityObjectValidationRequest", $"<ActivityObjectStatusesId>{startId}</ActivityObjectStatusesId><IsValid>false</IsValid>").Value("Result"));
+            // An edit without NextStatuses keeps the links; one with them replaces them.
+            string Edit(string nextStatuses) => Call("EditActivityObjectStatuses", "EditActivityObjectStatusesRequest", Obj("STAP", nextStatuses).Replace("<ActionObj>", $"<ActionObj><Id>{startId}</Id>").Replace("Default", "Retail")).Value("EditActivityObjectStatusesResult");
+            IEnumerable<string> NextIds() => Call("GetActivityObjectStatusesById", "GetActivityObjectStatusesByIdRequest", $"<Id>{startId}</Id>").All("ActivityObjectStatusesDto").Select(e => e.Elements().First().Value).Order();
+            Assert.Equal("true", Edit(""));
+            Assert.Equal(ids.Order(), NextIds());
+            Assert.Equal("true", Edit($"<NextStatuses><ActivityObjectStatusesDto><Id>{ids[0]}</Id></ActivityObjectStatusesDto></NextStatuses>"));
+            Assert.Equal("false", Call("EditActivityObjectStatuses", "EditActivityObjectStatusesRequest", Obj("STAP").Replace("<ActionObj>", "<ActionObj><Id>99999</Id>")).Value("EditActivityObjectStatusesResult"));
+            Assert.Equal("true", Call("EditActivityObjectValidation", "EditActivityObjectValidationRequest", $"<ActivityObjectStatusesId>{startId}</ActivityObjectStatusesId><IsValid>false</IsValid>").Value("EditActivityObjectValidationResult"));
             var edited = Call("GetActivityObjectStatusesById", "GetActivityObjectStatusesByIdRequest", $"<Id>{startId}</Id>");
             Assert.Equal(new[] { "Retail", "false" }, new[] { edited.Value("ScenarioTag"), edited.Value("IsValid") });
-            Assert.Equal(new[] { ids[0] }, edited.All("ActivityObjectStatusesDto").Select(e => e.Elements().First().Value));
+            Assert.Equal(new[] { ids[0] }, NextIds());
 
-            Assert.Equal("true", Call("RemoveActivityObjectStatuses", "DeleteActivityObjectStatusesRequest", $"<Id>{ids[1]}</Id>").Value("Result"));
-            Assert.Equal("false", Call("RemoveActivityObjectStatuses", "DeleteActivityObjectStatusesRequest", $"<Id>{ids[1]}</Id>").Value("Result"));
+            Assert.Equal("true", Call("RemoveActivityObjectStatuses", "DeleteActivityObjectStatusesRequest", $"<Id>{ids[1]}</Id>").Value("DeleteActivityObjectStatusesResult"));
+            Assert.Equal("false", Call("RemoveActivityObjectStatuses", "DeleteActivityObjectStatusesRequest", $"<Id>{ids[1]}</Id>").Value("DeleteActivityObjectStatusesResult"));
             Assert.Equal(2, Mine().Count);
         }
 
@@ -128,7 +132,8 @@ namespace Backend.Tests
             // A status made invalid is no longer offered.
             TestDatabase.Execute(AgnosticHost.Connection, "UPDATE \"ActivityObjectStatuses\" a SET \"IsValid\"=false FROM \"Statuses\" s WHERE s.\"Id\"=a.\"StatusId\" AND s.\"Tag\"='STVC'");
             Assert.Equal("STVA", Available("STVP"));
-            Assert.Equal(new[] { "STVP", "STVA" }, Status.Instance.GetValidStatuses(new GetValidStatusesRequest { ActivityTag = "STVAct", ObjectTag = "STVObj" }, false, true).Result.Select(s => s.Tag));
+            Assert.Equal(new[] { "STVP", "STVA" }, TorneBex.Services.StatusUtils.GetValidStatuses("STVAct", "STVObj", null, out var sfm).Select(s => s.Tag));
+            Assert.Equal("SFM_SUCCESS", sfm);
         }
     }
 }

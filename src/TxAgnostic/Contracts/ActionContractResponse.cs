@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Xml.Serialization;
 
 
 namespace TxAgnostic.Contracts
@@ -16,7 +17,7 @@ namespace TxAgnostic.Contracts
         /// Renaming the Result field leaves the message unchanged. Changing ActionCodeResult
         /// changes it.
         /// </summary>
-        [MessageBodyMember(Name = "ActionCodeResult")]
+        [MessageBodyMember(Name = "ActionCodeResult"), XmlElement("ActionCodeResult")]
         public ActionCodesDto Result;
 
         public ActionResponse() { }
@@ -30,7 +31,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class AddMinorDetailsResponse
     {
-        [MessageBodyMember(Name = "AddMinorDetailsResult")]
+        [MessageBodyMember(Name = "AddMinorDetailsResult"), XmlElement("AddMinorDetailsResult")]
         public bool Result;
 
         public AddMinorDetailsResponse() { }
@@ -44,7 +45,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class AddMinorToSfmResponse
     {
-        [MessageBodyMember(Name = "AddMinorToSfmResult")]
+        [MessageBodyMember(Name = "AddMinorToSfmResult"), XmlElement("AddMinorToSfmResult")]
         public bool Result { get; set; }
 
         public AddMinorToSfmResponse() { }
@@ -60,7 +61,7 @@ namespace TxAgnostic.Contracts
         /// <summary>
         /// Id is nullable, so a missing value cannot be mistaken for any id.
         /// </summary>
-        [MessageBodyMember(Name = "ActionIdResult")]
+        [MessageBodyMember(Name = "ActionIdResult"), XmlElement("ActionIdResult")]
         public int? Id { get; set; }
 
         public CreateActionResponse() { }
@@ -77,7 +78,7 @@ namespace TxAgnostic.Contracts
         /// MajorId has no Result suffix, unlike ActionIdResult and MinorIdResult. Callers match it
         /// exactly as written.
         /// </summary>
-        [MessageBodyMember(Name = "MajorId")]
+        [MessageBodyMember(Name = "MajorId"), XmlElement("MajorId")]
         public int? Id { get; set; }
 
         public CreateMajorResponse() { }
@@ -90,7 +91,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class CreateMinorResponse
     {
-        [MessageBodyMember(Name = "MinorIdResult")]
+        [MessageBodyMember(Name = "MinorIdResult"), XmlElement("MinorIdResult")]
         public int? Id { get; set; }
 
         public CreateMinorResponse() { }
@@ -103,7 +104,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class CreateSfmResponse
     {
-        [MessageBodyMember(Name = "SfmIdResult")]
+        [MessageBodyMember(Name = "SfmIdResult"), XmlElement("SfmIdResult")]
         public int? Id { get; set; }
 
         public CreateSfmResponse() { }
@@ -116,7 +117,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class DeleteActionResponse
     {
-        [MessageBodyMember(Name = "DeleteActionResult")]
+        [MessageBodyMember(Name = "DeleteActionResult"), XmlElement("DeleteActionResult")]
         public bool Result { get; set; }
 
         public DeleteActionResponse() { }
@@ -129,7 +130,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class DeleteMajorResponse
     {
-        [MessageBodyMember(Name = "DeleteMajorResult")]
+        [MessageBodyMember(Name = "DeleteMajorResult"), XmlElement("DeleteMajorResult")]
         public bool Result { get; set; }
 
         public DeleteMajorResponse() { }
@@ -142,7 +143,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class DeleteMinorFromSfmResponse
     {
-        [MessageBodyMember(Name = "DeleteMinorFromSfmResult")]
+        [MessageBodyMember(Name = "DeleteMinorFromSfmResult"), XmlElement("DeleteMinorFromSfmResult")]
         public bool Result { get; set; }
 
         public DeleteMinorFromSfmResponse() { }
@@ -157,7 +158,7 @@ namespace TxAgnostic.Contracts
     public class DeleteMinorInfoResponse
     {
         
-        [MessageBodyMember(Name = "DeleteMinorInfoResult")]
+        [MessageBodyMember(Name = "DeleteMinorInfoResult"), XmlElement("DeleteMinorInfoResult")]
         public bool Result;
 
         public DeleteMinorInfoResponse() { }
@@ -171,7 +172,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class DeleteMinorResponse
     {
-        [MessageBodyMember(Name = "DeleteMinorResult")]
+        [MessageBodyMember(Name = "DeleteMinorResult"), XmlElement("DeleteMinorResult")]
         public bool Result { get; set; }
 
         public DeleteMinorResponse() { }
@@ -188,7 +189,7 @@ namespace TxAgnostic.Contracts
         /// XML names are case-sensitive, so DeleteSFMResult with capital SFM is a different element
         /// from DeleteSfmResult.
         /// </summary>
-        [MessageBodyMember(Name = "DeleteSFMResult")]
+        [MessageBodyMember(Name = "DeleteSFMResult"), XmlElement("DeleteSFMResult")]
         public bool Result { get; set; }
 
         public DeleteSfmResponse() { }
@@ -201,7 +202,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetActionByIdResponse
     {
-        [MessageBodyMember(Name = "ActionObjResult")]
+        [MessageBodyMember(Name = "ActionObjResult"), XmlElement("ActionObjResult")]
         public ActionCodesDto Result;
 
         public GetActionByIdResponse() { }
@@ -215,7 +216,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetAllActionsResponse
     {
-        [MessageBodyMember(Name = "ActionsListResult")]
+        [MessageBodyMember(Name = "ActionsListResult"), XmlArray("ActionsListResult")]
         public List<ActionCodesDto> ActionCodes;
 
         public GetAllActionsResponse() { }
@@ -229,7 +230,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetAllMajorsResponse
     {
-        [MessageBodyMember(Name = "MajorRetCodesListResult")]
+        [MessageBodyMember(Name = "MajorRetCodesListResult"), XmlArray("MajorRetCodesListResult")]
         public List<MajorRetCodesDto> MajorRetCodes;
 
         public GetAllMajorsResponse() { }
@@ -243,7 +244,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetAllMinorsResponse
     {
-        [MessageBodyMember(Name = "MinorRetCodesListResult")]
+        [MessageBodyMember(Name = "MinorRetCodesListResult"), XmlArray("MinorRetCodesListResult")]
         public List<MinorRetCodesDto> MinorRetCodes;
 
         public GetAllMinorsResponse() { }
@@ -257,7 +258,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetAllSfmsResponse
     {
-        [MessageBodyMember(Name = "SfmsListResult")]
+        [MessageBodyMember(Name = "SfmsListResult"), XmlArray("SfmsListResult")]
         public List<SfmDto> Sfms { get; set; }
 
         public GetAllSfmsResponse() { }
@@ -271,7 +272,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetMajorByIdResponse
     {
-        [MessageBodyMember(Name = "MajorResult")]
+        [MessageBodyMember(Name = "MajorResult"), XmlElement("MajorResult")]
         public MajorRetCodesDto Major;
 
         public GetMajorByIdResponse() { }
@@ -289,7 +290,7 @@ namespace TxAgnostic.Contracts
         /// MinorResponse below uses the same element name. Each one sits inside its own wrapper
         /// named after its class, so they do not clash; the same holds for MajorResult.
         /// </summary>
-        [MessageBodyMember(Name = "MinorResult")]
+        [MessageBodyMember(Name = "MinorResult"), XmlElement("MinorResult")]
         public MinorRetCodesDto MinorRetCodes;
 
         public GetMinorByIdResponse() { }
@@ -303,7 +304,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetSfmBasicInfoResponse
     {
-        [MessageBodyMember(Name = "SfmBasicInfoResult")]
+        [MessageBodyMember(Name = "SfmBasicInfoResult"), XmlElement("SfmBasicInfoResult")]
         public GetSfmBasicInfoResponseDto Result { get; set; }
 
         public GetSfmBasicInfoResponse() { }
@@ -322,7 +323,7 @@ namespace TxAgnostic.Contracts
         /// carried by the list and status envelopes. The GetSfmById and GetSfmByTag envelopes below
         /// reuse this element name.
         /// </summary>
-        [MessageBodyMember(Name = "SfmResult")]
+        [MessageBodyMember(Name = "SfmResult"), XmlElement("SfmResult")]
         public SfmDto Sfm;
 
         public GetSfmByIdForClientResponse() { }
@@ -344,14 +345,14 @@ namespace TxAgnostic.Contracts
         }
 
 
-        [MessageBodyMember(Name = "SfmResult")]
+        [MessageBodyMember(Name = "SfmResult"), XmlElement("SfmResult")]
         public SfmDto Sfm { get; set; }
     }
 
     [MessageContract(IsWrapped = true)]
     public class GetSfmByTagResponse
     {
-        [MessageBodyMember(Name = "SfmResult")]
+        [MessageBodyMember(Name = "SfmResult"), XmlElement("SfmResult")]
         public SfmDto Sfm { get; set; }
 
         public GetSfmByTagResponse() { }
@@ -364,7 +365,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetSfmByTagWithParamsListResponse
     {
-        [MessageBodyMember(Name = "SfmResult")]
+        [MessageBodyMember(Name = "SfmResult"), XmlElement("SfmResult")]
         public SfmDto Sfm { get; set; }
 
         public GetSfmByTagWithParamsListResponse() { }
@@ -381,7 +382,7 @@ namespace TxAgnostic.Contracts
         /// Callers must match the lowercase xmlResult exactly. The string goes out as element text,
         /// so any markup it holds is escaped rather than embedded.
         /// </summary>
-        [MessageBodyMember(Name = "xmlResult")]
+        [MessageBodyMember(Name = "xmlResult"), XmlElement("xmlResult")]
         public string Result;
 
         public GetSfmXmlByIdResponse() { }
@@ -399,7 +400,7 @@ namespace TxAgnostic.Contracts
         /// Result is typed as object, so the runtime value must be a type the serializer knows. An
         /// unknown type makes writing the reply fail.
         /// </summary>
-        [MessageBodyMember(Name = "MajorResult")]
+        [MessageBodyMember(Name = "MajorResult"), XmlElement("MajorResult")]
         public object Result;
 
         public MajorResponse() { }
@@ -416,7 +417,7 @@ namespace TxAgnostic.Contracts
         /// <summary>
         /// The object rule from MajorResponse applies here too.
         /// </summary>
-        [MessageBodyMember(Name = "MethodsResult")]
+        [MessageBodyMember(Name = "MethodsResult"), XmlElement("MethodsResult")]
         public object Result;
 
         public MethodsResponse() { }
@@ -430,7 +431,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class MinorResponse
     {
-        [MessageBodyMember(Name = "MinorResult")]
+        [MessageBodyMember(Name = "MinorResult"), XmlElement("MinorResult")]
         public object Result;
 
         public MinorResponse() { }
@@ -444,7 +445,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class RefreshCacheResponse
     {
-        [MessageBodyMember(Name = "RefreshCacheResult")]
+        [MessageBodyMember(Name = "RefreshCacheResult"), XmlElement("RefreshCacheResult")]
         public object Result;
 
         public RefreshCacheResponse() { }
@@ -461,7 +462,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = false, WrapperName = "SfmDto")]
     public class SfmCodeDto
     {
-        [MessageBodyMember(Order = 1000, Name = "BehaviorTagResult")]
+        [MessageBodyMember(Order = 1000, Name = "BehaviorTagResult"), XmlElement("BehaviorTagResult")]
         public string BehaviorTag { get; set; }
     }
 
@@ -472,7 +473,7 @@ namespace TxAgnostic.Contracts
         /// This is a plain bool, so an envelope made with the empty constructor reports false
         /// rather than no value.
         /// </summary>
-        [MessageBodyMember(Name = "SfmRefreshCacheSuccessIndicatorResult")]
+        [MessageBodyMember(Name = "SfmRefreshCacheSuccessIndicatorResult"), XmlElement("SfmRefreshCacheSuccessIndicatorResult")]
         public bool Result;
 
         public SfmRefreshCacheResponse() { }
@@ -490,7 +491,7 @@ namespace TxAgnostic.Contracts
         /// The element name is spelled with a capital SFM, and XML names are case-sensitive. Result
         /// is typed as object, so the MajorResponse rule applies.
         /// </summary>
-        [MessageBodyMember(Name = "SFMResult")]
+        [MessageBodyMember(Name = "SFMResult"), XmlElement("SFMResult")]
         public object Result;
 
         public SfmResponse() { }
@@ -504,7 +505,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class UpdateActionResponse
     {
-        [MessageBodyMember(Name = "UpdateActionResult")]
+        [MessageBodyMember(Name = "UpdateActionResult"), XmlElement("UpdateActionResult")]
         public bool Result { get; set; }
 
         public UpdateActionResponse() { }
@@ -517,7 +518,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class UpdateMajorResponse
     {
-        [MessageBodyMember(Name = "UpdateMajorResult")]
+        [MessageBodyMember(Name = "UpdateMajorResult"), XmlElement("UpdateMajorResult")]
         public bool Result;
 
         public UpdateMajorResponse() { }
@@ -531,7 +532,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class UpdateMinorResponse
     {
-        [MessageBodyMember(Name = "UpdateMinorResult")]
+        [MessageBodyMember(Name = "UpdateMinorResult"), XmlElement("UpdateMinorResult")]
         public bool Result;
 
         public UpdateMinorResponse() { }
@@ -545,7 +546,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class UpdateSfmResponse
     {
-        [MessageBodyMember(Name = "UpdateSfmResult")]
+        [MessageBodyMember(Name = "UpdateSfmResult"), XmlElement("UpdateSfmResult")]
         public bool Result { get; set; }
 
         public UpdateSfmResponse() { }

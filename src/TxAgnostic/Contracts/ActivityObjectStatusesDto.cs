@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace TxAgnostic.Contracts
 {
@@ -27,7 +28,7 @@ namespace TxAgnostic.Contracts
         /// <summary>
         /// Wire name is NextStatuses; renaming the property leaves the contract unchanged.
         /// </summary>
-        [DataMember(Name = "NextStatuses")]
+        [DataMember(Name = "NextStatuses"), XmlArray("NextStatuses")]
         public List<ActivityObjectStatusesDto> ActivityObjectStatuses1 { get; set; }
         /// <summary>
         /// No DataMember, so this list and RowVersion are never serialized (XmlIgnore says the same

@@ -1,5 +1,6 @@
 using TxAgnostic.Contracts.DTO.AppCanvas;
 using System.ServiceModel;
+using System.Xml.Serialization;
 
 namespace TxAgnostic.Contracts
 {
@@ -20,7 +21,7 @@ namespace TxAgnostic.Contracts
     /// Name fixes the element as AppCanvasUpdateResponseResult, so the field can be renamed without
     /// changing the wire.
     /// </summary>
-    [System.ServiceModel.MessageBodyMemberAttribute(Order = 1, Name = "AppCanvasUpdateResponseResult")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Order = 1, Name = "AppCanvasUpdateResponseResult"), XmlElement("AppCanvasUpdateResponseResult")]
     public bool Result;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Order = 2)]

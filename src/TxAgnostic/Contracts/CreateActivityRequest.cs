@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using TxAgnostic.Entities.Status;
+using System.Xml.Serialization;
 
 namespace TxAgnostic.Contracts
 {
@@ -15,7 +16,7 @@ namespace TxAgnostic.Contracts
         /// Result is typed as object, so the runtime value must be a type the serializer knows, or
         /// writing the reply fails.
         /// </summary>
-        [MessageBodyMember(Order = 1, Name = "AddActivityObjectStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "AddActivityObjectStatusesResult"), XmlElement("AddActivityObjectStatusesResult")]
         public object Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -46,7 +47,7 @@ namespace TxAgnostic.Contracts
         /// Callers read the element as StatusChangeResult, the Name given here, not a name built
         /// from the class.
         /// </summary>
-        [MessageBodyMember(Order = 1, Name = "StatusChangeResult")]
+        [MessageBodyMember(Order = 1, Name = "StatusChangeResult"), XmlElement("StatusChangeResult")]
         public bool Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }
@@ -55,7 +56,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class DeleteActivityObjectStatusesResponse
     {
-        [MessageBodyMember(Order = 1, Name = "DeleteActivityObjectStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "DeleteActivityObjectStatusesResult"), XmlElement("DeleteActivityObjectStatusesResult")]
         public object Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -71,7 +72,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class EditActivityObjectStatusesResponse
     {
-        [MessageBodyMember(Order = 1, Name = "EditActivityObjectStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "EditActivityObjectStatusesResult"), XmlElement("EditActivityObjectStatusesResult")]
         public object Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -90,7 +91,7 @@ namespace TxAgnostic.Contracts
         /// <summary>
         /// This is a plain bool, so an envelope built with the empty constructor reports false.
         /// </summary>
-        [MessageBodyMember(Order = 1, Name = "EditActivityObjectValidationResult")]
+        [MessageBodyMember(Order = 1, Name = "EditActivityObjectValidationResult"), XmlElement("EditActivityObjectValidationResult")]
         public bool Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -111,7 +112,7 @@ namespace TxAgnostic.Contracts
         /// resolves to this same type through the using directive; otherwise the parameter could
         /// not be assigned to this field.
         /// </summary>
-        [MessageBodyMember(Order = 1, Name = "GetActivityListStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "GetActivityListStatusesResult"), XmlArray("GetActivityListStatusesResult")]
         public List<TxAgnostic.Entities.Status.ActivityStatuses> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -127,7 +128,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetActivityObjectStatusesByIdResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetActivityObjectStatusesByIdResult")]
+        [MessageBodyMember(Order = 1, Name = "GetActivityObjectStatusesByIdResult"), XmlElement("GetActivityObjectStatusesByIdResult")]
         public ActivityObjectStatusesDto Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -143,7 +144,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetActivityObjectStatusesByTagResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetActivityObjectStatusesByTagResult")]
+        [MessageBodyMember(Order = 1, Name = "GetActivityObjectStatusesByTagResult"), XmlElement("GetActivityObjectStatusesByTagResult")]
         public ActivityObjectStatusesByTag Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -159,7 +160,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetActivityObjectStatusesResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetActivityObjectStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "GetActivityObjectStatusesResult"), XmlArray("GetActivityObjectStatusesResult")]
         public List<ActivityObjectStatusesDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -175,7 +176,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetActivityStatusObjectsResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetActivityStatusObjectsResult")]
+        [MessageBodyMember(Order = 1, Name = "GetActivityStatusObjectsResult"), XmlArray("GetActivityStatusObjectsResult")]
         public List<ObjectsDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -191,7 +192,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetAvailableStatusesResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetAvailableStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "GetAvailableStatusesResult"), XmlArray("GetAvailableStatusesResult")]
         public List<StatusObj> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -207,7 +208,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetObjectsResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetObjectsResult")]
+        [MessageBodyMember(Order = 1, Name = "GetObjectsResult"), XmlArray("GetObjectsResult")]
         public List<ObjectsDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -227,7 +228,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetStatusDependencyObjectResponse : SfmResult
     {
-        [MessageBodyMember(Order = 1, Name = "GetStatusDependencyObjectResult")]
+        [MessageBodyMember(Order = 1, Name = "GetStatusDependencyObjectResult"), XmlElement("GetStatusDependencyObjectResult")]
         public StatusObj Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -243,7 +244,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetStatusDetailsResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetStatusDetailsResult")]
+        [MessageBodyMember(Order = 1, Name = "GetStatusDetailsResult"), XmlArray("GetStatusDetailsResult")]
         public List<StatusValueDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -259,7 +260,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetStatusesByActivityObjectResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetStatusesByActivityObjectResult")]
+        [MessageBodyMember(Order = 1, Name = "GetStatusesByActivityObjectResult"), XmlArray("GetStatusesByActivityObjectResult")]
         public List<StatusesDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -275,7 +276,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetStatusesSettingsResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetStatusesSettingsResult")]
+        [MessageBodyMember(Order = 1, Name = "GetStatusesSettingsResult"), XmlArray("GetStatusesSettingsResult")]
         public List<StatusesSettingsDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;

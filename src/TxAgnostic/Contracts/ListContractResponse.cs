@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Xml.Serialization;
 
 namespace TxAgnostic.Contracts
 {
@@ -201,7 +202,7 @@ namespace TxAgnostic.Contracts
         /// Name keeps the element as ReloadListCacheResult while the member is called Result. The
         /// other list envelopes send a plain Result element.
         /// </summary>
-        [MessageBodyMember(Order = 1, Name = "ReloadListCacheResult")]
+        [MessageBodyMember(Order = 1, Name = "ReloadListCacheResult"), XmlElement("ReloadListCacheResult")]
         public bool Result { get; set; }
         [MessageBodyMember(Order = 2)]
         public SfmResult SFM { get; set; }

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Xml.Serialization;
 
 namespace TxAgnostic.Contracts
 {
     [MessageContract(IsWrapped = true)]
     public class GetTxStatusesResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetTxStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "GetTxStatusesResult"), XmlArray("GetTxStatusesResult")]
         public List<StatusesDto> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;
@@ -22,7 +23,7 @@ namespace TxAgnostic.Contracts
     [MessageContract(IsWrapped = true)]
     public class GetValidStatusesResponse
     {
-        [MessageBodyMember(Order = 1, Name = "GetValidStatusesResult")]
+        [MessageBodyMember(Order = 1, Name = "GetValidStatusesResult"), XmlArray("GetValidStatusesResult")]
         public List<StatusObj> Result;
         [MessageBodyMember(Order = 10)]
         public SfmResult SFM;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace TxAgnostic.Contracts
 {
@@ -22,7 +23,7 @@ namespace TxAgnostic.Contracts
         /// <summary>
         /// Wire name is NextStats; this recursive list nests settings of the same type.
         /// </summary>
-        [DataMember(Name = "NextStats")]
+        [DataMember(Name = "NextStats"), XmlArray("NextStats")]
         public List<StatusesSettingsDto> ActivityObjectStatuses1 { get; set; }
     }
 }

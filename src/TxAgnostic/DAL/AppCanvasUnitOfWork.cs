@@ -52,10 +52,12 @@ namespace TxAgnostic.DAL
         /// <summary>
         /// Marks every stored application, activity type, activity group and method for removal;
         /// their details, versions, releases, activities and links go with them (cascade). Takes
-        /// effect on Commit, so a clear and the new canvas are saved together.
+        /// effect on Commit, so a clear and the new canvas are saved together. What a rolled-back
+        /// update left tracked is forgotten first.
         /// </summary>
         public void ClearAppCanvas()
         {
+            _context.ChangeTracker.Clear();
             foreach (var application in Applications.FindAll().ToList())
                 Applications.Remove(application);
             foreach (var activityType in ActivityTypes.FindAll().ToList())

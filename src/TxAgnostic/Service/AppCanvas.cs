@@ -1,3 +1,4 @@
+using System.Transactions;
 using TorneBex;
 using TxAgnostic.Contracts;
 using TxAgnostic.Contracts.DTO.AppCanvas;
@@ -12,8 +13,9 @@ namespace TxAgnostic.Service
     public class AppCanvas : IAppCanvas
     {
         /// <summary>
-        /// Replaces the stored canvas. A request without applications is refused (general error)
-        /// and the stored canvas stays.
+        /// Replaces the stored canvas in one transaction. A request without applications, or one
+        /// that names an unknown activity type or parent, is refused (general error) and the stored
+        /// canvas stays.
         /// </summary>
         public AppCanvasUpdateResponse AppCanvasUpdate(AppCanvasUpdateRequest request)
         {
@@ -48,6 +50,8 @@ namespace TxAgnostic.Service
                     .Select(tag => new Methods { Tag = tag }).ToList();
 
                 var appCanvasDal = ServiceLocator.Instance.AppCanvasDal;
+                // Left without Complete (a throw below), the transaction rolls back.
+                using var transaction = new TransactionScope();
                 if (applications.Any() && appCanvasDal.AppCanvasUpdate(applications, activityTypes, activityGroups, methods))
                 {
                     foreach (var activityType in request.ActivityTypes.Where(t => t.ParentTag != null))
@@ -90,6 +94,7 @@ namespace TxAgnostic.Service
 
                     response.Result = true;
                     response.SFM.BehaviorTag = "SFM_SUCCESS";
+                    transaction.Complete();
                 }
             }
             catch (Exception ex)

@@ -114,7 +114,7 @@ namespace TxLimits.Service
 
                 var nodeLimits = limitsDal.FindNodeLimits(n => n.LimitPeriodicity.LimitDefinitionId == definition.Id && n.Node.ExtTag == request.NodeTag,
                     n => n.Node, n => n.NodeLimitStats, n => n.NodeLimitArchives.First().NodeLimitArchiveStats, n => n.LimitPeriodicity.Periodicity.PeriodicityDetails);
-                var periodicities = request.Periodicities ?? nodeLimits.Select(n => new GetDataPeriodicitiesDto { Tag = n.LimitPeriodicity.Periodicity.Tag }).ToList();
+                var periodicities = request.Periodicities?.Count > 0 ? request.Periodicities : nodeLimits.Select(n => new GetDataPeriodicitiesDto { Tag = n.LimitPeriodicity.Periodicity.Tag }).ToList();
                 result = new List<GetDataPeriodicitiesResDto>();
                 foreach (var periodicity in periodicities)
                 {

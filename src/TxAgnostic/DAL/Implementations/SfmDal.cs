@@ -151,7 +151,7 @@ namespace TxAgnostic.DAL.Implementations
             stored.MajorRetCodeId = obj.MajorRetCodeId;
             stored.BackendId = obj.BackendId;
             stored.BackendTag = obj.BackendTag;
-            stored.MethodId = obj.MethodId;
+            stored.MethodId = obj.MethodId ?? stored.MethodId;
             if (minors != null)
             {
                 stored.MinorRetCodes.Clear();

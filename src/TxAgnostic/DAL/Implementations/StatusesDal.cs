@@ -80,7 +80,8 @@ namespace TxAgnostic.DAL.Implementations
         }
 
         /// <summary>
-        /// Next statuses are replaced only when obj carries a list of them.
+        /// Next statuses are replaced only when obj carries a non-empty list of them (the
+        /// XmlSerializer hands an absent list in as an empty one).
         /// </summary>
         public bool UpdateActivityObjectStatuses(ActivityObjectStatusesDto obj)
         {
@@ -92,7 +93,7 @@ namespace TxAgnostic.DAL.Implementations
             entity.ScenarioTag = obj.ScenarioTag;
             entity.StatusId = obj.StatusId;
             entity.IsValid = obj.IsValid;
-            if (obj.ActivityObjectStatuses1 != null)
+            if (obj.ActivityObjectStatuses1?.Count > 0)
                 entity.ActivityObjectStatuses1 = NextStatuses(obj.ActivityObjectStatuses1);
             _unitOfWork.Commit();
             return true;

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using TxAgnostic.Contracts;
+
 namespace TxAgnostic.Service.Common
 {
     /// <summary>
@@ -6,5 +9,7 @@ namespace TxAgnostic.Service.Common
     /// </summary>
     public class StatusUtils : TxLimits.Service.Common.StatusUtils
     {
+        public new List<StatusObj> GetValidStatuses(string activityTag, string objectTag, string languageCode, out string sfm)
+            => TxLimits.Service.Common.StatusUtils.GetValidStatuses(activityTag, objectTag, languageCode, out sfm);
     }
 }
