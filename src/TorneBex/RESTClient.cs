@@ -19,11 +19,8 @@ namespace TorneBex
         private static readonly object syncRoot = new object();
         private static volatile RESTClient instance;
 
-        private static HttpClient Client { get; set; }
-
         private RESTClient()
         {
-            Client = new HttpClient();
         }
 
         public static RESTClient Instance
