@@ -98,6 +98,30 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void Updates_WithoutTheirList_KeepTheLinks()
+        {
+            var retry = CreateAction("SFMT_K_RETRY");
+            var call = CreateAction("SFMT_K_CALL");
+            var minor = CreateMinor("SFMT_K_MIN", "Minor", retry);
+            var other = CreateMinor("SFMT_K_OTHER", "Other");
+            var major = CreateMajor("SFMT_K_MAJ", "Failed");
+            var sfm = Call("CreateSfm", $"<CreateSfmRequest {Ns}><Sfm><Constant>SFMT_KEEP</Constant><MajorRetCodeId>{major}</MajorRetCodeId></Sfm><MinorsIds><int>{minor}</int></MinorsIds></CreateSfmRequest>").Value("SfmIdResult");
+            IEnumerable<string> Tags() => Call("GetSfmById", $"<GetSfmByIdRequest {Ns}><Id>{sfm}</Id></GetSfmByIdRequest>").All("Tag").Select(e => e.Value);
+            var updateMinor = $"<UpdateMinorRequest {Ns}><Minor><Id>{minor}</Id><Tag>SFMT_K_MIN</Tag></Minor>{{0}}</UpdateMinorRequest>";
+            var updateSfm = $"<UpdateSfmRequest {Ns}><Sfm><Id>{sfm}</Id><Constant>SFMT_KEEP</Constant><MajorRetCodeId>{major}</MajorRetCodeId></Sfm>{{0}}</UpdateSfmRequest>";
+
+            Assert.Equal("true", Call("UpdateMinor", string.Format(updateMinor, "")).Value("UpdateMinorResult"));
+            Assert.Equal(new[] { "SFMT_K_MAJ", "SFMT_K_MIN", "SFMT_K_RETRY" }, Tags());
+            Assert.Equal("true", Call("UpdateMinor", string.Format(updateMinor, $"<ActionIdsList><int>{call}</int></ActionIdsList>")).Value("UpdateMinorResult"));
+            Assert.Equal(new[] { "SFMT_K_MAJ", "SFMT_K_MIN", "SFMT_K_CALL" }, Tags());
+
+            Assert.Equal("true", Call("UpdateSfm", string.Format(updateSfm, "")).Value("UpdateSfmResult"));
+            Assert.Equal(new[] { "SFMT_K_MAJ", "SFMT_K_MIN", "SFMT_K_CALL" }, Tags());
+            Assert.Equal("true", Call("UpdateSfm", string.Format(updateSfm, $"<MinorsIds><int>{other}</int></MinorsIds>")).Value("UpdateSfmResult"));
+            Assert.Equal(new[] { "SFMT_K_MAJ", "SFMT_K_OTHER" }, Tags());
+        }
+
+        [Fact]
         public void Sfms_CreateReadFormatUpdateDeleteAndRefreshCache()
         {
             var major = CreateMajor("SFMT_S_MAJ", "Failed {0}");
@@ -131,11 +155,13 @@ namespace Backend.Tests
             Assert.Equal(new[] { "SFMT_S_AMOUNT", "SFMT_S_ACCOUNT" }, basic.All("MinorTags").Single().Elements().Select(e => e.Value));
             Assert.Equal(new[] { "500", "300" }, basic.All("ParameterValue").Select(e => e.Value));
 
-            // MethodId is not on the wire: an update keeps the stored one.
+            // MethodId is not on the wire: an update that sends one keeps the stored one, and replies leave it out.
             TestDatabase.Execute(AgnosticHost.Connection, "UPDATE \"Sfm\" SET \"MethodId\"=42 WHERE \"Id\"=@id", new Npgsql.NpgsqlParameter("id", int.Parse(second)));
-            Assert.Equal("true", Call("UpdateSfm", $"<UpdateSfmRequest {Ns}><Sfm><Id>{second}</Id><Constant>SFMT_OTHER2</Constant><MajorRetCodeId>{major}</MajorRetCodeId></Sfm><RefreshCache>true</RefreshCache><MinorsIds><int>{account}</int></MinorsIds></UpdateSfmRequest>").Value("UpdateSfmResult"));
+            Assert.Equal("true", Call("UpdateSfm", $"<UpdateSfmRequest {Ns}><Sfm><Id>{second}</Id><Constant>SFMT_OTHER2</Constant><MajorRetCodeId>{major}</MajorRetCodeId><MethodId>5</MethodId></Sfm><RefreshCache>true</RefreshCache><MinorsIds><int>{account}</int></MinorsIds></UpdateSfmRequest>").Value("UpdateSfmResult"));
             Assert.Equal(42, TestDatabase.Execute(AgnosticHost.Connection, "SELECT \"MethodId\" FROM \"Sfm\" WHERE \"Id\"=@id", new Npgsql.NpgsqlParameter("id", int.Parse(second))));
-            Assert.Equal(new[] { "SFMT_S_MAJ", "SFMT_S_ACCOUNT" }, Call("GetSfmByTag", $"<GetSfmByTagRequest {Ns}><Tag>SFMT_OTHER2</Tag></GetSfmByTagRequest>").All("Tag").Select(e => e.Value));
+            var updated = Call("GetSfmByTag", $"<GetSfmByTagRequest {Ns}><Tag>SFMT_OTHER2</Tag></GetSfmByTagRequest>");
+            Assert.Equal(new[] { "SFMT_S_MAJ", "SFMT_S_ACCOUNT" }, updated.All("Tag").Select(e => e.Value));
+            Assert.Empty(updated.All("MethodId").Concat(updated.All("RowVersion")));
             // A major stays while an SFM uses it.
             Assert.Equal("false", Call("DeleteMajor", $"<DeleteMajorRequest {Ns}><Id>{major}</Id></DeleteMajorRequest>").Value("DeleteMajorResult"));
 

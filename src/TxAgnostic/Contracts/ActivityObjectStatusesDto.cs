@@ -22,6 +22,7 @@ namespace TxAgnostic.Contracts
         public int StatusId { get; set; }
         [DataMember]
         public bool IsValid { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
         public byte[] RowVersion { get; set; }
         [DataMember]
         public StatusesDto Statuses { get; set; }

@@ -32,7 +32,9 @@ namespace TxAgnostic.Contracts
 		/// <summary>
 		/// No DataMember, so RowVersion and MethodId never serialize and arrive unset.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
 		public byte[] RowVersion { get; set; }
+		[System.Xml.Serialization.XmlIgnore]
 		public int? MethodId { get; set; }
 	}
 

@@ -45,30 +45,39 @@ public class TxDataTypesDto
 	/// This and the other Type* mappings, plus RowVersion, have no DataMember. They never cross the
 	/// wire and arrive null.
 	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeMYSQL
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeMSSQL
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeORACLE
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeACCESS
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeSYBASE
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypePOSTGRES
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeXSD
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public string TypeTSQL
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public byte[] RowVersion
 	 { get; set; }
 }

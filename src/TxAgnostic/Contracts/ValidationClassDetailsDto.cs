@@ -50,6 +50,7 @@ public class ValidationClassDetailsDto
 	/// <summary>
 	/// RowVersion has no DataMember, so it never leaves the service and deserializes as null.
 	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
 	public byte[] RowVersion
 	 { get; set; }
 }

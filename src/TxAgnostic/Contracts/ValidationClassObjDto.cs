@@ -15,6 +15,7 @@ public class ValidationClassObjDto
 	/// TxDataTypeId and TxDataTypes have no DataMember. On the wire the data type travels only as
 	/// DataTypeName.
 	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
 	public int? TxDataTypeId
 	 { get; set; }
 
@@ -34,6 +35,7 @@ public class ValidationClassObjDto
 	public string RegEx
 	 { get; set; }
 
+	[System.Xml.Serialization.XmlIgnore]
 	public TxDataTypesDto TxDataTypes
 	{ get; set; }
 

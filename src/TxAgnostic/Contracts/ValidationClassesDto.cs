@@ -38,6 +38,7 @@ public class ValidationClassesDto
 	/// <summary>
 	/// This is not serialized, so only the service side ever holds RowVersion.
 	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
 	public byte[] RowVersion
 	 { get; set; }
 		

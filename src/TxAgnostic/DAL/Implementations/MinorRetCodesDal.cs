@@ -6,7 +6,7 @@ namespace TxAgnostic.DAL.Implementations
 {
     /// <summary>
     /// Minor return codes over one SfmUnitOfWork. Details are matched by LanguageCode on update; the
-    /// action links are replaced by the given ids or tags (a null list leaves them as they are).
+    /// action links are replaced by the given ids or tags (a null or empty list leaves them as they are).
     /// </summary>
     public class MinorRetCodesDal : IMinorRetCodesDal
     {
@@ -46,7 +46,7 @@ namespace TxAgnostic.DAL.Implementations
 
         public bool UpdateMinor(MinorRetCodesDto obj, List<int> actionIdsList)
         {
-            return Update(obj, actionIdsList == null ? null : _unitOfWork.ActionCodes.Find(e => actionIdsList.Contains(e.Id)));
+            return Update(obj, actionIdsList?.Count > 0 ? _unitOfWork.ActionCodes.Find(e => actionIdsList.Contains(e.Id)) : null);
         }
 
         public bool UpdateMinor(MinorRetCodesDto obj, List<string> actionTagsList)

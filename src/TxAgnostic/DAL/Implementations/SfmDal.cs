@@ -68,7 +68,7 @@ namespace TxAgnostic.DAL.Implementations
 
         public bool UpdateSfm(Sfm obj, bool refreshCache, List<int> minorsIdsList)
         {
-            return Update(obj, refreshCache, minorsIdsList == null ? null : _unitOfWork.MinorRetCodes.Find(e => minorsIdsList.Contains(e.Id)));
+            return Update(obj, refreshCache, minorsIdsList?.Count > 0 ? _unitOfWork.MinorRetCodes.Find(e => minorsIdsList.Contains(e.Id)) : null);
         }
 
         public bool UpdateSfm(Sfm obj, List<string> minorsTagsList)
