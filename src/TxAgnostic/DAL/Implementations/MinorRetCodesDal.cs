@@ -6,7 +6,7 @@ namespace TxAgnostic.DAL.Implementations
 {
     /// <summary>
     /// Minor return codes over one SfmUnitOfWork. Details are matched by LanguageCode on update; the
-    /// action links are replaced by the given ids or tags (a null or empty list leaves them as they are).
+    /// action links are replaced by the given ids or tags (a null list, or an empty id list, leaves them as they are).
     /// </summary>
     public class MinorRetCodesDal : IMinorRetCodesDal
     {
