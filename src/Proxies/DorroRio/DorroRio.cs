@@ -447,6 +447,9 @@ namespace Proxies.DorroRio {
         /// </summary>
         [Newtonsoft.Json.JsonPropertyAttribute("ApplicationTag", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ApplicationTag { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("ISOCodes", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<string> ISOCodes { get; set; }
     }
     
     /// <summary>
@@ -543,6 +546,9 @@ namespace Proxies.DorroRio {
         /// </summary>
         [Newtonsoft.Json.JsonPropertyAttribute("ApplicationTag", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ApplicationTag { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("CurrencyCode", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string CurrencyCode { get; set; }
     }
     
     /// <summary>
