@@ -48,13 +48,12 @@ namespace TorneBex
                 var validateUserPermissionObj = (JObject)JsonConvert.DeserializeObject(validateUserPermissionC);
                 // The response is parsed twice, first to a JObject and then to the typed response
                 // from its text, so malformed JSON fails at the first step.
-                var validateUserPermissionResult = JsonConvert.DeserializeObject<ValidateUserPermissionResp>(validateUserPermissionObj.ToString());
-                // The result is read without a null check here, unlike the SFM on the next line,
-                // so a body of "null" would throw.
-                userPermissionValidated = validateUserPermissionResult.ValidationResult;
+                var validateUserPermissionResult = validateUserPermissionObj == null ? null : JsonConvert.DeserializeObject<ValidateUserPermissionResp>(validateUserPermissionObj.ToString());
+                // A body that parses to null leaves the result false and the default error code.
+                userPermissionValidated = validateUserPermissionResult?.ValidationResult ?? false;
                 // A missing SFM overwrites the default error code with null rather than keeping
                 // it.
-                sfm = validateUserPermissionResult?.SFM?.Constant;
+                sfm = validateUserPermissionResult == null ? sfm : validateUserPermissionResult.SFM?.Constant;
             }
 
             return userPermissionValidated;
@@ -75,8 +74,12 @@ namespace TorneBex
         {
             var isValidUserPermission = false;
             TxSession? cachedSession = Services.Cache.Get<TxSession>(cp?.SessionToken);
-            // cachedSession is dereferenced directly, so a token with no cached session throws
-            // here.
+            // A token with no cached session fails the permission check.
+            if (cachedSession == null)
+            {
+                sfmValidateUserPermission = "SFM_GENERAL_ERROR";
+                return isValidUserPermission;
+            }
             int userId = cachedSession.UserId;
             var userOrgId = cachedSession.ClientDetails?.ActiveOrgId ?? cachedSession.UserOrgId;
             var userOrgOrgTypeTagChain = cachedSession.ClientDetails?.ActiveOrgOrgTypeTagChain ?? cachedSession?.UserOrgOrgTypeTagChain;
@@ -163,9 +166,8 @@ namespace TorneBex
             if (validateTicketC != null)
             {
                 var validateTicketObj = (JObject?)JsonConvert.DeserializeObject(validateTicketC);
-                // Indexing assumes the body parsed to an object. A body of "null" gives a null
-                // JObject and throws here.
-                var validateTicketResultToken = validateTicketObj["Result"];
+                // A body of "null" gives a null JObject and leaves the token null.
+                var validateTicketResultToken = validateTicketObj?["Result"];
                 if (validateTicketResultToken != null)
                 {
                     var validateTicketResult = JsonConvert.DeserializeObject<ValidateAuthenticationTicketResp>(validateTicketResultToken.ToString());
