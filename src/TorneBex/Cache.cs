@@ -111,7 +111,7 @@ namespace TorneBex
 
         /// <summary>
         /// Opens a separate admin connection to each endpoint in the '|'-separated list and scans
-        /// the keys of its default database. The connections are never disposed.
+        /// the keys of its default database. Each connection is disposed after its keys are read.
         /// </summary>
         public List<string> GetAllKeys()
         {
@@ -124,7 +124,7 @@ namespace TorneBex
                 configurationOptions.EndPoints.Add(endpoint);
 
                 var lazyConnection = new Lazy<ConnectionMultiplexer>(() => ConnectionMultiplexer.Connect(configurationOptions));
-                ConnectionMultiplexer connection = lazyConnection.Value;
+                using ConnectionMultiplexer connection = lazyConnection.Value;
 
                 // Only the first endpoint reported by each connection is scanned.
                 var server = connection.GetServer(connection.GetEndPoints()[0]);

@@ -61,7 +61,14 @@ namespace Backend.Tests
 
             Services.Cache.Set(prefix + "other", small);
             Services.Cache.Set("core_keep_" + prefix, small);
+            int Clients() => ((string)redis.Execute("CLIENT", "LIST")).Split('\n', StringSplitOptions.RemoveEmptyEntries).Length;
+            var clientsBefore = Clients();
             var keys = Services.Cache.GetAllKeys();
+            for (var i = 0; i < 4; i++)
+                Services.Cache.GetAllKeys();
+            Thread.Sleep(200);
+            // Each call disposes its admin connections, so five calls leave no connections open.
+            Assert.True(Clients() < clientsBefore + 5);
             Assert.Contains(prefix + "large", keys);
             Services.Cache.RemoveKeyWithPrefix(prefix, keys);
             Assert.False(Services.Cache.IsAnyKeyExists(new List<string> { prefix + "large", prefix + "other" }));
