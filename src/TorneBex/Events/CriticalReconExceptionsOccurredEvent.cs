@@ -36,7 +36,6 @@ namespace TorneBex.Events
         public string GeographyTag { get; set; }
 
         [MessageBodyMember]
-        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
         public string BusinessDay { get; set; }
 
         [MessageBodyMember]
