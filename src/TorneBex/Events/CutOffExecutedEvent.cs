@@ -77,12 +77,14 @@ namespace TorneBex.Events
         public int? PreviousCutOffId { get; set; }
 
         [MessageBodyMember]
+        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
         public DateTime? PreviousCutOffBusinessDay { get; set; }
 
         [MessageBodyMember]
         public decimal? PreviousCutOffBDInstance { get; set; }
 
         [MessageBodyMember]
+        [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
         public DateTime? PreviousCutOffActualCutOffTime { get; set; }
 
         [MessageBodyMember]
