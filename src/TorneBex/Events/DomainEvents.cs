@@ -525,6 +525,7 @@ namespace TorneBex.Events
         /// for PAS internal consumption.
         /// Hence NotificationPartyInfo can have a null PartyName but has PartyId and PartyType.
         /// </summary>
+        [MessageBodyMember]
         public List<NotificationPartyInfo> NotificationPartyInfo { get; set; }
 
         [MessageBodyMember]
