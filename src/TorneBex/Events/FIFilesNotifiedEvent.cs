@@ -40,6 +40,7 @@ namespace TorneBex.Events
         [BsonDateTimeOptions(Kind = DateTimeKind.Local)]
         public DateTime FileGenerationDate { get; set; }
 
+        [MessageBodyMember]
         public List<ActorsNotificationPartyInfo> ActorsNotificationPartyInfos { get; set; }
     }
     /// <summary>
