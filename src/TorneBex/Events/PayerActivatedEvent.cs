@@ -5,6 +5,7 @@ using System.ServiceModel;
 
 namespace TorneBex.Events
 {
+    [MessageContract(IsWrapped = false)]
     public class PayerActivatedEvent
     {
         [MessageBodyMember]
