@@ -6,6 +6,7 @@ namespace TorneBex.Events
     /// after the property, so renaming a property changes the element name that receivers read.
     /// ExternalReferences is null, not empty, when it was never set.
     /// </summary>
+    [System.ServiceModel.MessageContract(IsWrapped = false)]
     public class SettledPostingsPublishedEvent
     {
         /// <summary>
