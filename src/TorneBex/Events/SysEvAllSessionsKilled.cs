@@ -40,7 +40,7 @@ namespace TorneBex.Events
         /// Holds plain strings here, unlike the SessionObject list in SysEvSessionKilled. Null
         /// until assigned.
         /// </summary>
-        [DataMember]
+        [MessageBodyMember]
         public List<string> KilledSessions { get; set; }
     }
 }
