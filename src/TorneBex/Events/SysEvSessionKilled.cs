@@ -48,7 +48,7 @@ namespace TorneBex.Events
         /// Holds SessionObject entries rather than token strings. Null until assigned, so consumers
         /// handle both null and empty.
         /// </summary>
-        [DataMember]
+        [MessageBodyMember]
         public List<SessionObject> KilledSessions { get; set; }
 
         [MessageBodyMember]
