@@ -50,6 +50,6 @@ namespace TorneBex.Events
         /// </summary>
         [System.ServiceModel.MessageBodyMember] public string SessionToken { get; set; }
 
-        [System.Runtime.Serialization.DataMember] public System.Collections.Generic.List<SessionObject> Session { get; set; }
+        [System.ServiceModel.MessageBodyMember] public System.Collections.Generic.List<SessionObject> Session { get; set; }
     }
 }
