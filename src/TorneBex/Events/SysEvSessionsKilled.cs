@@ -39,7 +39,7 @@ namespace TorneBex.Events
         /// <summary>
         /// Token strings. Null until assigned.
         /// </summary>
-        [DataMember]
+        [MessageBodyMember]
         public List<string> KilledSessions { get; set; }
     }
 }
