@@ -53,7 +53,7 @@ namespace TorneBex
                     new Claim("active_org_master_mobile", session.ClientDetails?.ActiveOrgMasterMobile ?? ""),
                     new Claim("active_org_master_email", session.ClientDetails?.ActiveOrgMasterEmail ?? ""),
                     new Claim("user_org_external_customer_reference", session.ClientDetails?.ActiveOrgExternalRef ?? ""),
-                    new Claim("user_org_party_name", session.UserPartyName ?? ""),
+                    new Claim("user_org_party_name", session.UserOrgPartyName ?? ""),
                     new Claim("user_org_org_type_tag", session.UserOrgOrgTypeTag ?? ""),
                     new Claim("active_org_orgtypetag", session.ClientDetails?.ActiveOrgOrgTypeTag ?? ""),
                     new Claim("user_org_org_type_tag_chain", session.UserOrgOrgTypeTagChain ?? ""),
