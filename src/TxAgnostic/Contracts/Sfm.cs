@@ -38,7 +38,7 @@ namespace TxAgnostic.Contracts
 		public int? MethodId { get; set; }
 	}
 
-	[DataContract(Name = "Sfm", Namespace = "http://privifen.com/TxAgnostic")]
+	[DataContract(Name = "SfmMinorRetCodes", Namespace = "http://privifen.com/TxAgnostic")]
 	public class SfmMinorRetCodesDto
 	{
 		[DataMember]
