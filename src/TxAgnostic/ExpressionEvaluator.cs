@@ -182,6 +182,7 @@ namespace TxAgnostic
             catch (Exception x)
             {
                 Log.Error("Error in EvaluateExpression due to exception: " + x.ToString());
+                behaviourTag = "SFM_GENERAL_ERROR";
             }
             
             response.SFM = new SfmResult { BehaviorTag = behaviourTag };
@@ -318,7 +319,7 @@ namespace TxAgnostic
             var obj = ((IDictionary<String, Object>)objectSet)[parentAttribute];
             if (flag && obj != null && obj != "")
             {
-                DeepCheck(obj, attribute, parentAttribute, values);
+                flag = DeepCheck(obj, attribute, parentAttribute, values);
             }
             return flag;
         }
