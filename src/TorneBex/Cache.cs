@@ -22,8 +22,7 @@ namespace TorneBex
 
         private CacheWrapper()
         {
-            // The Redis handle and the compress limit are set only when IsRedis is true. Otherwise
-            // Exists throws, because _redisCache is null.
+            // The Redis handle and the compress limit are set only when IsRedis is true.
             if (isRedis &&  _redisCache == null)
             {
                 _redisCache = RedisStore.RedisCache;
@@ -50,7 +49,7 @@ namespace TorneBex
 
         public bool Exists(string key)
         {
-            return _redisCache.KeyExists(key);
+            return isRedis && _redisCache.KeyExists(key);
         }
 
         public T Get<T>(string key)

@@ -21,7 +21,7 @@ namespace TxFees.Wrappers
         }
         public bool Exists(string key)
         {
-            return _redisCache.KeyExists(key);
+            return isRedis && _redisCache.KeyExists(key);
         }
 
         public T Get<T>(string key)
