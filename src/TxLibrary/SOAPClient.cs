@@ -47,9 +47,12 @@ namespace TxLibrary
             // GetResponse throws WebException for non-success HTTP status codes, so SOAP faults
             // returned with an error status arrive as exceptions, not as the result text.
             response = request.GetResponse();
-            Stream responseStream = response.GetResponseStream();
-            StreamReader sr = new StreamReader(responseStream);
-            result = sr.ReadToEnd();
+            using (response)
+            using (Stream responseStream = response.GetResponseStream())
+            using (StreamReader sr = new StreamReader(responseStream))
+            {
+                result = sr.ReadToEnd();
+            }
             return result;
         }
     }
