@@ -98,13 +98,13 @@ namespace TxLimits.DAL
             if (!optionsBuilder.IsConfigured)
             {
                 // Fallback used when the context was built with the parameterless constructor or
-                // with options that name no provider. MultipleActiveResultSets lets several
-                // readers stay open on one connection, so one query can be read while another runs
-                // on it. The configured DBConnection (PostgreSQL) is used when set.
+                // with options that name no provider. The configured DBConnection (PostgreSQL) is
+                // used when set, else the SQL Server connection string in the environment.
                 if (!string.IsNullOrEmpty(ConfigSettings.DBConnection))
                     optionsBuilder.UseNpgsql(ConfigSettings.DBConnection);
                 else
-                    optionsBuilder.UseSqlServer("data source=QADB;initial catalog=AC_TxLimits;persist security info=True;user id=QADB;password=<password>;MultipleActiveResultSets=True");
+                    optionsBuilder.UseSqlServer(System.Environment.GetEnvironmentVariable("AC_TXLIMITS_CONNECTION_STRING")
+                    ?? throw new System.InvalidOperationException("Environment variable AC_TXLIMITS_CONNECTION_STRING is not set."));
             }
         }
     }
