@@ -91,8 +91,8 @@ namespace TorneBex
             }
             if (configuration.GetSection("CompressLimit")?.Value != null)
             {
-                // Parsed with the current culture, so the decimal separator depends on the host.
-                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value);
+                // Parsed with the invariant culture, so '.' is the decimal separator on every host.
+                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value, System.Globalization.CultureInfo.InvariantCulture);
             }
             if (configuration.GetSection("DefaultLanguageCode") != null)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Microsoft.Extensions.Configuration;
 
 namespace TxTopology
@@ -25,9 +26,9 @@ namespace TxTopology
             }
             if (configuration.GetSection("CompressLimit").Value != null)
             {
-                // decimal.Parse follows the current culture and throws on text such as "1,5" where
-                // that culture's separator differs.
-                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value);
+                // decimal.Parse uses the invariant culture, so '.' is the decimal separator
+                // whatever the host culture.
+                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value, CultureInfo.InvariantCulture);
             }
             if (configuration.GetSection("AuthenticationUrl") != null)
             {

@@ -22,7 +22,7 @@ namespace TxAgnostic.Service
             }
             if (configuration.GetSection("CompressLimit").Value != null)
             {
-                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value);
+                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value, System.Globalization.CultureInfo.InvariantCulture);
             }
             if (configuration.GetSection("ConnectionStrings") != null)
             {

@@ -18,7 +18,7 @@ namespace TxFees.Utils
             }
             if (configuration.GetSection("CompressLimit").Value != null)
             {
-                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value);
+                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value, System.Globalization.CultureInfo.InvariantCulture);
             }
             // A missing ConnectionStrings entry yields a null DBConnection rather than an
             // exception.

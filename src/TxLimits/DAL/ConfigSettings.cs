@@ -30,8 +30,8 @@ namespace TxLimits.DAL
             }
             if (configuration.GetSection("CompressLimit").Value != null)
             {
-                // decimal.Parse follows the current culture's number format.
-                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value);
+                // decimal.Parse uses the invariant culture's number format.
+                CompressLimit = decimal.Parse(configuration.GetSection("CompressLimit").Value, System.Globalization.CultureInfo.InvariantCulture);
             }
             if (configuration.GetSection("ConnectionStrings") != null)
             {
