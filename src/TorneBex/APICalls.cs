@@ -61,8 +61,7 @@ namespace TorneBex
 
         internal static object ValidateAppCanvasActivity(CommonPack cp, string payload, out string sfmValidateActivity)
         {
-            var validateActivity = AppCanvasUtils.ValidateAppCanvasActivity(cp.AppReleaseId, cp.ActivityTag, cp.MethodTag, cp.LanguageCode, cp.Context, payload, out sfmValidateActivity);
-            return validateActivity;
+            return AppCanvasUtils.ValidateAppCanvasActivity(cp.AppReleaseId, cp.ActivityTag, cp.MethodTag, cp.LanguageCode, cp.Context, payload, out sfmValidateActivity);
         }
 
         /// <summary>

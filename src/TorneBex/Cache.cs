@@ -60,7 +60,7 @@ namespace TorneBex
             if (isRedis)
             {
                 var redisValue = (string)_redisCache.StringGet(key);
-                value = redisValue != null ? redisValue.ToString() : string.Empty;
+                value = redisValue ?? string.Empty;
             }
 
             // Values that begin with "H4sI" are treated as compressed and get decompressed before
@@ -170,8 +170,7 @@ namespace TorneBex
 
         private decimal GetSizeOf(string obj)
         {
-            var count = Encoding.UTF8.GetBytes(obj).Length;
-            return count;
+            return Encoding.UTF8.GetBytes(obj).Length;
         }
     }
 }

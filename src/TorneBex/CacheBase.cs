@@ -63,8 +63,7 @@ namespace TorneBex
 
         public Object Get(String key)
         {
-            var result = Current.GetInternal(key);
-            return result;
+            return Current.GetInternal(key);
         }
 
         /// <summary>
@@ -72,8 +71,7 @@ namespace TorneBex
         /// </summary>
         Object ICache.Get(String key)
         {
-            var result = Current.GetInternal(key);
-            return result;
+            return Current.GetInternal(key);
         }
 
         public void Remove(String key)
@@ -83,8 +81,7 @@ namespace TorneBex
 
         public Boolean Exists(String key)
         {
-            Boolean result = Current.ExistsInternal(key);
-            return result;
+            return Current.ExistsInternal(key);
         }
 
         public void ResetTimeout(String key, TimeSpan validFor)

@@ -102,9 +102,7 @@ namespace TorneBex
 
             using (var streamWriter = new StreamWriter(request.GetRequestStream()))
             {
-                string json = jsonBody;
-
-                streamWriter.Write(json);
+                streamWriter.Write(jsonBody);
                 streamWriter.Flush();
                 streamWriter.Close();
             }

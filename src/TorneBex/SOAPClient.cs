@@ -80,10 +80,7 @@ namespace TorneBex
                     // in full below.
                     var result = client.SendAsync(request, HttpCompletionOption.ResponseHeadersRead).Result;
 
-                    var t = result.Content.ReadAsStringAsync() as Task<string>;
-                    string soapResult = t.Result.ToString();
-
-                    return soapResult;
+                    return result.Content.ReadAsStringAsync().Result;
                 }
             }
         }

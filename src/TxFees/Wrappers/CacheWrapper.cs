@@ -30,7 +30,7 @@ namespace TxFees.Wrappers
             if (isRedis)
             {
                 string value = _redisCache.StringGet(key);
-                data = value != null ? value.ToString() : string.Empty;
+                data = value ?? string.Empty;
             }
         // "H4sI" is how the Base64 text of a gzip stream begins, so this marks values written
         // compressed by Set; plain JSON starts with "{" or a quote and never matches.
@@ -68,8 +68,7 @@ namespace TxFees.Wrappers
     private decimal GetSizeOf(string obj)
         {
 
-            var byteCount = Encoding.UTF8.GetBytes(obj).Length;
-            return (decimal)byteCount;
+            return Encoding.UTF8.GetBytes(obj).Length;
         }
 
         public T GetSession<T>(string token)

@@ -21,8 +21,7 @@ namespace TxLimits.Service.Common
         public static System.Collections.Generic.List<StatusObj> GetValidStatuses(string activityTag, string objectTag, string languageCode, out string sfm)
         {
             // A new Status is built on every call; no client is kept between requests.
-            Status oStatus = new Status();
-            GetValidStatusesResponse oResponse = oStatus.GetValidStatuses(new GetValidStatusesRequest
+            GetValidStatusesResponse oResponse = new Status().GetValidStatuses(new GetValidStatusesRequest
                                                                               {
                                                                                   ActivityTag = activityTag,
                                                                                   ObjectTag = objectTag,
@@ -31,11 +30,10 @@ namespace TxLimits.Service.Common
 
             // A null response gives a null sfm instead of throwing.
             sfm = oResponse != null ? oResponse.SFM.BehaviorTag : null;
-            var statusObjs = oResponse != null ? oResponse.Result : null;
 
             // Never returns null: a missing response or result gives an empty list. Check sfm to
             // tell a failure apart from there being no statuses.
-            return statusObjs ?? new System.Collections.Generic.List<StatusObj>();
+            return oResponse?.Result ?? new System.Collections.Generic.List<StatusObj>();
         }
     }
 }
