@@ -99,7 +99,7 @@ namespace TxAgnostic.Contracts
         /// Both paging arguments are nullable, so callers may omit either one, and the
         /// implementation must decide what a missing value means.
         /// </summary>
-        List<TxAgnostic.Entities.Lists.GetLists.List> GetLists(int? pageIndex, int? pageNumber, string query, CommonPack cp, out SfmResult sfm);
+        List<TxAgnostic.Entities.Lists.GetLists.List> GetLists(int? pageIndex, int? pageSize, string query, CommonPack cp, out SfmResult sfm);
 
         #endregion
     }

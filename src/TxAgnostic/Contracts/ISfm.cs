@@ -124,7 +124,7 @@ namespace TxAgnostic.Contracts
         /// Paging and query arguments are nullable, and how a null is handled is left to the
         /// implementation.
         /// </summary>
-        List<MinorRetCodes> GetMinors(int? pageIndex, int? pageNumber, string query, CommonPack cp, out SfmResult sfm);
-        List<TxAgnostic.Entities.SFM.GetSFMs.SFM> GetSFMs(int? pageIndex, int? pageNumber, string query, CommonPack cp, out SfmResult sfm);
+        List<MinorRetCodes> GetMinors(int? pageIndex, int? pageSize, string query, CommonPack cp, out SfmResult sfm);
+        List<TxAgnostic.Entities.SFM.GetSFMs.SFM> GetSFMs(int? pageIndex, int? pageSize, string query, CommonPack cp, out SfmResult sfm);
     }
 }

@@ -467,10 +467,10 @@ namespace TxAgnostic.Service
         }
 
         /// <summary>
-        /// pageNumber is the page size; without both paging values every matching list is returned.
+        /// Without both paging values every matching list is returned.
         /// query, when given, keeps the lists whose tag or name contains it.
         /// </summary>
-        public List<TxAgnostic.Entities.Lists.GetLists.List> GetLists(int? pageIndex, int? pageNumber, string query, CommonPack cp, out SfmResult sfm)
+        public List<TxAgnostic.Entities.Lists.GetLists.List> GetLists(int? pageIndex, int? pageSize, string query, CommonPack cp, out SfmResult sfm)
         {
             sfm = new SfmResult { BehaviorTag = SFM_GENERAL_ERROR };
             try
@@ -478,8 +478,8 @@ namespace TxAgnostic.Service
                 var lists = CachedLists().Select(l => ToEntity(l, cp?.LanguageCode));
                 if (!string.IsNullOrEmpty(query))
                     lists = lists.Where(l => l.Tag.Contains(query, StringComparison.OrdinalIgnoreCase) || (l.Name ?? string.Empty).Contains(query, StringComparison.OrdinalIgnoreCase));
-                if (pageIndex.HasValue && pageNumber.HasValue)
-                    lists = lists.Skip(pageIndex.Value * pageNumber.Value).Take(pageNumber.Value);
+                if (pageIndex.HasValue && pageSize.HasValue)
+                    lists = lists.Skip(pageIndex.Value * pageSize.Value).Take(pageSize.Value);
                 var result = lists.ToList();
                 sfm.BehaviorTag = SFM_SUCCESS;
                 return result;

@@ -622,10 +622,10 @@ namespace TxAgnostic.Service
         }
 
         /// <summary>
-        /// pageIndex is zero based and pageNumber is the page size; a query keeps the minors whose
+        /// pageIndex is zero based; a query keeps the minors whose
         /// tag contains it.
         /// </summary>
-        public List<MinorRetCodes> GetMinors(int? pageIndex, int? pageNumber, string query, CommonPack cp, out SfmResult sfm)
+        public List<MinorRetCodes> GetMinors(int? pageIndex, int? pageSize, string query, CommonPack cp, out SfmResult sfm)
         {
             sfm = new SfmResult { BehaviorTag = SFM_GENERAL_ERROR };
             try
@@ -633,7 +633,7 @@ namespace TxAgnostic.Service
                 var minors = ServiceLocator.Instance.MinorRetCodesDal.FindAllMinorRetCodes(FullMinor);
                 if (!string.IsNullOrEmpty(query))
                     minors = minors.Where(e => e.Tag.Contains(query));
-                var result = Page(minors.OrderBy(e => e.Id), pageIndex, pageNumber).ToList();
+                var result = Page(minors.OrderBy(e => e.Id), pageIndex, pageSize).ToList();
                 sfm.BehaviorTag = SFM_SUCCESS;
                 return result;
             }
@@ -645,10 +645,10 @@ namespace TxAgnostic.Service
         }
 
         /// <summary>
-        /// pageIndex is zero based and pageNumber is the page size; a query keeps the SFMs whose
+        /// pageIndex is zero based; a query keeps the SFMs whose
         /// constant contains it.
         /// </summary>
-        public List<TxAgnostic.Entities.SFM.GetSFMs.SFM> GetSFMs(int? pageIndex, int? pageNumber, string query, CommonPack cp, out SfmResult sfm)
+        public List<TxAgnostic.Entities.SFM.GetSFMs.SFM> GetSFMs(int? pageIndex, int? pageSize, string query, CommonPack cp, out SfmResult sfm)
         {
             sfm = new SfmResult { BehaviorTag = SFM_GENERAL_ERROR };
             try
@@ -656,7 +656,7 @@ namespace TxAgnostic.Service
                 var sfms = ServiceLocator.Instance.SfmDal.FindAllSFMs(e => e.MajorRetCodes, e => e.MinorRetCodes.First().ActionCodes);
                 if (!string.IsNullOrEmpty(query))
                     sfms = sfms.Where(e => e.Constant.Contains(query));
-                var result = Page(sfms.OrderBy(e => e.Id), pageIndex, pageNumber).ToList()
+                var result = Page(sfms.OrderBy(e => e.Id), pageIndex, pageSize).ToList()
                     .Select(e => new TxAgnostic.Entities.SFM.GetSFMs.SFM
                     {
                         Id = e.Id,
