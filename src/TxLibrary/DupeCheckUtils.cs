@@ -51,8 +51,8 @@ namespace TxLibrary
             int firstNameDiff = 0;
             int lastNameDiff = Difference(lastName1SoundEx, lastName2SoundEx);
             firstNameDiff = Difference(firstName1SoundEx, firstName2SoundEx);
-            int firstNamelLastNameDiff = Difference(firstName1SoundEx, lastName2SoundEx);
-            int lastNamelFirstNameDiff = Difference(lastName1SoundEx, firstName2SoundEx);
+            int firstName1LastName2Diff = Difference(firstName1SoundEx, lastName2SoundEx);
+            int lastName1FirstName2Diff = Difference(lastName1SoundEx, firstName2SoundEx);
 
 
             string fullNameEx;
@@ -69,59 +69,59 @@ namespace TxLibrary
             int fullNameDiff = Difference(fullNameEx, fullNameEx1);
             int fullNameLastNameFirstNameDiff = Difference(fullNameEx, fullNameEx3);
             int lastNameFirstNameDiff = Difference(fullNameEx1, fullNameEx2);
-            int method = 0;
+            int score = 0;
             // A full-name code that matches exactly still needs the first and last name scores to
             // total at least 4.
             if (fullNameDiff == 4 && !(firstNameDiff + lastNameDiff < 4))
             {
                 if (firstNameDiff > 2 && lastNameDiff > 2)
-                    method = 4;
+                    score = 4;
                 else
-                    method = 3;
+                    score = 3;
             }
 
-            else if (fullNameLastNameFirstNameDiff == 4 && !(firstNamelLastNameDiff + lastNamelFirstNameDiff < 4))
+            else if (fullNameLastNameFirstNameDiff == 4 && !(firstName1LastName2Diff + lastName1FirstName2Diff < 4))
             {
-                method = 3;
+                score = 3;
             }
 
             else if (fullNameDiff == 3 && firstNameDiff == 3 && lastNameDiff == 3 && firstNameDiff == 3 && lastNameDiff == 3) //1 letter
             {
                 if (CommonChars(firstName1, firstName2) >= 2 && CommonChars(lastName1, lastName2) >= 2)
-                    method = 3;
+                    score = 3;
                 else
-                    method = 2;
+                    score = 2;
             }
             else if (fullNameDiff == 3 && firstNameDiff + lastNameDiff >= 6 && firstNameDiff >= 3 && lastNameDiff >= 3) //1 letter
             {
                 if (CommonChars(firstName1, firstName2) >= System.Math.Max(firstName1.Length, firstName2.Length) - 2 && CommonChars(lastName1, lastName2) >= System.Math.Max(lastName1.Length, lastName2.Length) - 2)
-                    method = 4;
+                    score = 4;
                 else
-                    method = 3;
+                    score = 3;
             }
             else if (
                 (fullNameDiff == 3 && firstNameDiff + lastNameDiff >= 3 && firstNameDiff > 1 && lastNameDiff > 1) ||
-                (fullNameLastNameFirstNameDiff == 3 && !(firstNamelLastNameDiff + lastNamelFirstNameDiff < 4)))
+                (fullNameLastNameFirstNameDiff == 3 && !(firstName1LastName2Diff + lastName1FirstName2Diff < 4)))
             {
-                method = 3;
+                score = 3;
             }
             else
             {
-                if (!(firstNamelLastNameDiff + lastNamelFirstNameDiff < 7))
-                    method = System.Math.Max((firstNameDiff + lastNameDiff) / 2, (firstNamelLastNameDiff + lastNamelFirstNameDiff) / 2);
+                if (!(firstName1LastName2Diff + lastName1FirstName2Diff < 7))
+                    score = System.Math.Max((firstNameDiff + lastNameDiff) / 2, (firstName1LastName2Diff + lastName1FirstName2Diff) / 2);
                 else
                 {
                     if (firstNameDiff + lastNameDiff == 7)
-                        method = 3;
+                        score = 3;
                     else if (firstNameDiff + lastNameDiff <= 4)
-                        method = 1;
+                        score = 1;
                     else if (fullNameDiff == 2 && firstNameDiff == 3 &&
-                             lastNameDiff == 3) method = 2;
+                             lastNameDiff == 3) score = 2;
                     else
-                        method = (firstNameDiff + lastNameDiff) / 2;
+                        score = (firstNameDiff + lastNameDiff) / 2;
                 }
             }
-            switch (method)
+            switch (score)
             {
                 case 0:
                 case 1:
@@ -241,7 +241,7 @@ namespace TxLibrary
 
             if (data != null && data.Length > 0)
             {
-                string lastLetter = "";
+                string lastCode = "";
                 string code = "";
                 string nextLetter = "";
 
@@ -265,7 +265,7 @@ namespace TxLibrary
                     else if ("r".IndexOf(nextLetter) > -1)
                         code = "6";
 
-                    if (code != lastLetter)
+                    if (code != lastCode)
                         returnData.Append(code);
 
                     // Stops once the code is four characters long.
@@ -273,7 +273,7 @@ namespace TxLibrary
                         break;
 
                     if (code != "")
-                        lastLetter = code;
+                        lastCode = code;
                 }
             }
 
@@ -296,26 +296,26 @@ namespace TxLibrary
                 match = 4;
             else
             {
-                string firstHalf = soundex1.Substring(1, 3);
-                string firstThreeWithoutFirstLetter = soundex1.Substring(2, 2);
-                string firstToSecondLetters = soundex1.Substring(1, 2);
-                string firstChar = soundex1.Substring(1, 1);
-                string secondChar = soundex1.Substring(2, 1);
-                string thirdChar = soundex1.Substring(3, 1);
+                string codeDigits = soundex1.Substring(1, 3);
+                string lastTwoDigits = soundex1.Substring(2, 2);
+                string firstTwoDigits = soundex1.Substring(1, 2);
+                string firstDigit = soundex1.Substring(1, 1);
+                string secondDigit = soundex1.Substring(2, 1);
+                string thirdDigit = soundex1.Substring(3, 1);
 
-                if (soundex2.IndexOf(firstHalf) > -1)
+                if (soundex2.IndexOf(codeDigits) > -1)
                     match = 3;
-                else if (soundex2.IndexOf(firstThreeWithoutFirstLetter) > -1)
+                else if (soundex2.IndexOf(lastTwoDigits) > -1)
                     match = 2;
-                else if (soundex2.IndexOf(firstToSecondLetters) > -1)
+                else if (soundex2.IndexOf(firstTwoDigits) > -1)
                     match = 2;
                 else
                 {
-                    if (soundex2.IndexOf(firstChar) > -1)
+                    if (soundex2.IndexOf(firstDigit) > -1)
                         match++;
-                    if (soundex2.IndexOf(secondChar) > -1)
+                    if (soundex2.IndexOf(secondDigit) > -1)
                         match++;
-                    if (soundex2.IndexOf(thirdChar) > -1)
+                    if (soundex2.IndexOf(thirdDigit) > -1)
                         match++;
                 }
 
