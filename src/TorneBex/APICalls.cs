@@ -99,7 +99,7 @@ namespace TorneBex
         /// </summary>
         internal static string ManageSessionRequests(CommonPack cp)
         {
-            var cachedSessionC = string.Empty;
+            var sfmConstant = string.Empty;
             var serviceUrl = CoreConfigSettings.AuthenticationUrl;
             var methodLocation = "ManageSessionRequests";
             var args = new
@@ -128,9 +128,9 @@ namespace TorneBex
                 ManageSessionRequestsResp fullManageSessionResponse = null;
                 if (auth != null)
                     fullManageSessionResponse = JsonConvert.DeserializeObject<ManageSessionRequestsResp>(auth.ToString());
-                cachedSessionC = fullManageSessionResponse?.SFM?.Constant;
+                sfmConstant = fullManageSessionResponse?.SFM?.Constant;
             }
-            return cachedSessionC;
+            return sfmConstant;
         }
 
         /// <summary>

@@ -72,23 +72,23 @@ namespace TorneBex
 
         protected override List<KeyValuePair<string, object>> GetListInternal(List<string> keys)
         {
-            var myList = new List<KeyValuePair<string, object>>();
-            var list = new List<RedisKey>();
+            var pairs = new List<KeyValuePair<string, object>>();
+            var redisKeys = new List<RedisKey>();
             foreach(var key in keys)
             {
-                list.Add(key);
+                redisKeys.Add(key);
             }
             // Fetches all keys in one round trip. The values come back in the same order as the
             // keys, which lets them be paired by index.
-            var values = _cache.StringGet(list.ToArray());
+            var values = _cache.StringGet(redisKeys.ToArray());
             var i = 0;
             foreach (var key in keys)
             {
-                myList.Add(new KeyValuePair<string, object>(key, values[i]));
+                pairs.Add(new KeyValuePair<string, object>(key, values[i]));
                 i++;
             }
 
-            return myList;
+            return pairs;
         }
     }
 }

@@ -108,7 +108,7 @@ namespace TxAgnostic
                                 Func<List<string>, double> countItems = (collection) => ComputeCountItems(collection);
                                 Func<List<object>, string, string, bool> ContainsAll = (collection, attr, tag) => EvaluateContainsAll(collection, attr, tag, rootNode, sysEvent);
                                 Func<object, string, string, string, bool> deepChecker = (collection, attr, parentAttribute, values) => DeepCheck(collection, attr, parentAttribute, values);
-                                Func<List<object>, string, string, bool, bool> equalAnyNull = (collection, attr, returnedVal, value) => EqualNullValid(collection, attr, returnedVal, value);
+                                Func<List<object>, string, string, bool, bool> equalAnyNull = (collection, attr, values, returnVal) => EqualNullValid(collection, attr, values, returnVal);
 
                                 systemEventDictionary["Sum"] = sum;
                                 systemEventDictionary["Avg"] = avg;

@@ -129,7 +129,7 @@ namespace TxLibrary
                             {
                                 firstLineContinue = true;
                             }
-                            // Continue reading from Destination file as the previous one was equal
+                            // Continue reading from Source file as the previous one was equal
                             if (firstLineContinue)
                             {
                                 srcLine = srcReader.ReadLine(); //Read next line from the file
@@ -377,11 +377,11 @@ namespace TxLibrary
         /// </summary>
         static string GetEmptyColumns(int headerCount, char delimiter)
         {
-            string temp = string.Empty;
+            string emptyColumns = string.Empty;
             for (int i = 1; i < headerCount; i++)
-                temp += delimiter;
+                emptyColumns += delimiter;
 
-            return temp;
+            return emptyColumns;
         }
         /// <summary>
         /// The functoid expression is not applied; the raw field is returned.

@@ -10,7 +10,7 @@ namespace TxAgnostic.Service
     internal sealed class ServiceLocator
     {
         private ISfmDal _sfmDal = null;
-        private IListsDal _litsDal = null;
+        private IListsDal _listsDal = null;
         private IPeriodicitiesDal _periodicitiesDal = null;
         private IValidationDal _validationClassesDal = null;
         private IStatusesDal _statusesDal = null;
@@ -56,8 +56,8 @@ namespace TxAgnostic.Service
             get
             {
                 // Every property get below likewise returns a new object.
-                _litsDal = new ListsDal();
-                return _litsDal;
+                _listsDal = new ListsDal();
+                return _listsDal;
             }
         }
 
