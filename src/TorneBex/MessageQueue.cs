@@ -66,8 +66,9 @@ namespace TorneBex
         public void Publish(string eventType, string message, Microservices microservice = Microservices.TxMediator)
         {
             // The queue is declared durable and non-exclusive before every publish so that it
-            // exists. The declare is idempotent when the settings match.
-            channel.QueueDeclare(microservice.ToString(), true, false, false, null);
+            // exists. The declare is idempotent when the settings match. Request threads share the one
+            // channel, which two threads must not use at once, so the declare and the publish each take its lock.
+            lock (channel) channel.QueueDeclare(microservice.ToString(), true, false, false, null);
 
             var properties = channel.CreateBasicProperties();
             // Persistent delivery keeps messages across a broker restart on the durable queue.
@@ -82,7 +83,7 @@ namespace TorneBex
 
             // The default exchange routes by queue name, so routingKey picks the target
             // microservice.
-            channel.BasicPublish(exchange: "", routingKey: microservice.ToString(), basicProperties: properties, body: _body);
+            lock (channel) channel.BasicPublish(exchange: "", routingKey: microservice.ToString(), basicProperties: properties, body: _body);
         }
 
         public void Subscribe(Microservices microservice, Action<string, string> action)
