@@ -203,10 +203,10 @@ namespace TxAgnostic
                 {
                     Value = xmlDocument.Value
                 };
-                foreach (XAttribute attribute in xmlDocument.Attributes()) xElement.Add(attribute);
+                foreach (XAttribute attribute in xmlDocument.Attributes().Where(a => !a.IsNamespaceDeclaration)) xElement.Add(attribute);
                 return xElement;
             }
-            return new XElement(xmlDocument.Name.LocalName, xmlDocument.Elements().Select(RemoveAllNamespaces));
+            return new XElement(xmlDocument.Name.LocalName, xmlDocument.Attributes().Where(a => !a.IsNamespaceDeclaration), xmlDocument.Elements().Select(RemoveAllNamespaces));
         }
 
         private double ComputeSum(List<object> objectSet, string attribute)
