@@ -351,6 +351,9 @@ namespace Proxies.DorroRio {
         /// </summary>
         [Newtonsoft.Json.JsonPropertyAttribute("ApplicationTag", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ApplicationTag { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Tag", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Tag { get; set; }
     }
     
     /// <summary>
