@@ -66,8 +66,9 @@ namespace TorneBex
         public void Publish(string eventType, string message, Microservices microservice = Microservices.TxMediator)
         {
             // The queue is declared durable and non-exclusive before every publish so that it
-            // exists. The declare is idempotent when the settings match. Request threads share the one
-            // channel, which two threads must not use at once, so the declare and the publish each take its lock.
+            // exists. The declare is idempotent when the settings match. Request threads share the
+            // one channel, which two threads must not use at once, so the declare and the publish
+            // each take its lock.
             lock (channel) channel.QueueDeclare(microservice.ToString(), true, false, false, null);
 
             var properties = channel.CreateBasicProperties();
